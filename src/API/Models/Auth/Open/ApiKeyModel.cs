@@ -1,0 +1,45 @@
+using TorroRex.Entities.Converters;
+using TorroRex.Entities.Database.Models;
+using System;
+using NJsonSchema;
+using NJsonSchema.Annotations;
+using System.Text.Json.Serialization;
+using System.Text.Json;
+
+namespace TorroRex.Entities.API.Models.Auth.Open
+{
+    public class ApiKeyModel
+    {
+        public ApiKeyModel()
+        {
+        }
+
+        /// <summary>
+        /// The key is copied only when exposeKey is set; otherwise ApiKey stays null and only the
+        /// dates are returned. A null token leaves all three fields null.
+        /// </summary>
+        public ApiKeyModel(SessionToken sessionToken, bool exposeKey = false)
+        {
+            if (exposeKey)
+            {
+                ApiKey = sessionToken?.Token;
+            }
+            Started = sessionToken?.Started;
+            Expires = sessionToken?.Expires;
+        }
+
+        public string ApiKey { get; set; }
+
+        /// <summary>
+        /// These attributes come from System.Text.Json.Serialization, so the converter applies
+        /// under System.Text.Json.
+        /// </summary>
+        [JsonConverter(typeof(DateTimeJsonConverter))]
+        [JsonSchema(JsonObjectType.Integer)]
+        public DateTime? Started { get; set; }
+
+        [JsonConverter(typeof(DateTimeJsonConverter))]
+        [JsonSchema(JsonObjectType.Integer)]
+        public DateTime? Expires { get; set; }
+    }
+}

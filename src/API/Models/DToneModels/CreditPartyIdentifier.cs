@@ -1,0 +1,7 @@
+namespace TorroRex.Entities.API.Models.DToneModels
+{
+    public class CreditPartyIdentifier
+    {
+        public string mobile_number { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorroRex.Entities.API.Models.EmailModels
+{
+    /// <summary>
+    /// Adds nothing beyond the base fields.
+    /// </summary>
+    public class ChangePasswordEmailData : BaseEmailData
+    {
+    }
+}

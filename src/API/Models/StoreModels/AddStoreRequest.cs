@@ -1,0 +1,6 @@
+namespace TorroRex.Entities.API.Models.StoreModels
+{
+    public class AddStoreRequest : BaseStoreEntityRequest
+    {
+    }
+}

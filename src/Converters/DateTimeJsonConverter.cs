@@ -1,0 +1,31 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+
+namespace TorroRex.Entities.Converters
+{
+    namespace TorroRex.Entities.Converters
+    {
+        using global::TorroRex.Common.Extensions;
+        /// <summary>
+        /// Reads and writes DateTime as a Unix timestamp number, not as an ISO string. The nested
+        /// namespace makes the full type name
+        /// TorroRex.Entities.Converters.TorroRex.Entities.Converters.DateTimeJsonConverter.
+        /// </summary>
+        public class DateTimeJsonConverter : JsonConverter<DateTime>
+        {
+
+            public override DateTime ReadJson(JsonReader reader, Type objectType, DateTime existingValue, bool hasExistingValue, JsonSerializer serializer)
+            {
+                // Newtonsoft reads JSON integers as Int64, so a number unboxes cleanly here. A
+                // string, float or null token makes this cast throw.
+                return ((long)reader.Value).FromUnixTimeStamp();
+            }
+
+            public override void WriteJson(JsonWriter writer, DateTime value, JsonSerializer serializer)
+            {
+                writer.WriteValue(value.ToUnixTimeStamp());
+            }
+        }
+    }
+}

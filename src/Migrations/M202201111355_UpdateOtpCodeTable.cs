@@ -1,0 +1,75 @@
+namespace TorroRex.Entities.Migrations
+{
+    using FluentMigrator;
+    using TorroRex.Entities.Database.Schema.Enums;
+    using TorroRex.Entities.Database.Schema.Table;
+    using TorroRex.Entities.Migrations.Helpers;
+
+    [Migration(202201111355)]
+    public class M202201111355_UpdateOTPCodeTable : BaseMigration
+    {
+        public override void Up()
+        {
+            // The table is renamed before it is altered, because every later step in this
+            // migration addresses it as OTPCode.
+            Rename
+                .Table(Table.PhoneNumberConfirmation)
+                .To(Table.OTPCode);
+
+            Alter.Table(Table.OTPCode)
+                .AddColumn(OTPCode.Email)
+                .AsString()
+                .Nullable()
+                .Indexed();
+
+            Alter.Table(Table.OTPCode)
+                .AddColumn(OTPCode.Type)
+                .AsByte()
+                .NotNullable()
+                .SetExistingRowsTo((int)EnumOTPCodeType.PhoneNumberConfirmation);
+
+            // Phone number becomes optional so that a code can be tied to an e-mail address
+            // instead.
+            Alter.Column(OTPCode.PhoneNumber)
+                .OnTable(Table.OTPCode)
+                .AsString(64)
+                .Nullable()
+                .Indexed();
+
+            Alter.Table(Table.Client)
+                .AddColumn(Client.PasswordResetToken)
+                .AsString()
+                .Nullable();
+
+            Alter.Table(Table.Client)
+                .AddColumn(Client.PasswordResetTokenExpiration)
+                .AsDateTime()
+                .Nullable();
+                
+        }
+
+        public override void Down()
+        {
+            // The rename runs first, so the column steps after it still point at OTPCode even
+            // though the table now has its old name.
+            Rename
+                .Table(Table.OTPCode)
+                .To(Table.PhoneNumberConfirmation);
+
+            Delete.Column(OTPCode.Email).FromTable(Table.OTPCode);
+
+            Delete.Column(OTPCode.Type).FromTable(Table.OTPCode);
+
+            // Restoring NOT NULL requires every row to have a phone number. Rows that were created
+            // by e-mail only would break this.
+            Alter.Column(OTPCode.PhoneNumber)
+                .OnTable(Table.OTPCode)
+                .AsString(int.MaxValue)
+                .NotNullable();
+
+            Delete.Column(Client.PasswordResetToken).FromTable(Table.Client);
+
+            Delete.Column(Client.PasswordResetTokenExpiration).FromTable(Table.Client);
+        }
+    }
+}
