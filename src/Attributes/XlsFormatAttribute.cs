@@ -26,12 +26,14 @@ namespace TorroRex.Entities.Attributes
         /// Takes the format string from the enum member's description, so editing that description
         /// changes the export format.
         /// </summary>
-        public XlsFormatAttribute(string header, ExcelCellType format, int order)
+        public XlsFormatAttribute(string header, ExcelCellType type, int order)
         {
             Header = header;
-            Format = ExtractCellType(format);
+            Format = ExtractCellType(type);
             Order = order;
         }
+
+        public XlsFormatAttribute(string header, int order) : this(header, ExcelCellType.General, order) { }
 
         private string ExtractCellType(ExcelCellType cellType) => cellType.GetDescription();
     }

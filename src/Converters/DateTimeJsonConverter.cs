@@ -4,13 +4,9 @@ using System;
 
 namespace TorroRex.Entities.Converters
 {
-    namespace TorroRex.Entities.Converters
-    {
         using global::TorroRex.Common.Extensions;
         /// <summary>
-        /// Reads and writes DateTime as a Unix timestamp number, not as an ISO string. The nested
-        /// namespace makes the full type name
-        /// TorroRex.Entities.Converters.TorroRex.Entities.Converters.DateTimeJsonConverter.
+        /// Reads and writes DateTime as a Unix timestamp number, not as an ISO string.
         /// </summary>
         public class DateTimeJsonConverter : JsonConverter<DateTime>
         {
@@ -27,5 +23,4 @@ namespace TorroRex.Entities.Converters
                 writer.WriteValue(value.ToUnixTimeStamp());
             }
         }
-    }
 }

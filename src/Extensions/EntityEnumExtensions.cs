@@ -1,5 +1,4 @@
 using TorroRex.Entities.Enums;
-using TorroRex.Entities.Exceptions;
 using System.Collections.Generic;
 
 namespace TorroRex.Entities.Extensions

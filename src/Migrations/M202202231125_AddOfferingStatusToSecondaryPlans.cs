@@ -19,8 +19,8 @@ namespace TorroRex.Entities.Migrations
         {
             // Down removes both columns, losing their values; rerunning Up refills them with the
             // fixed defaults.
-            Delete.Column(nameof(Entities.SecondaryPlan.OfferingStatus)).FromTable("SecondaryPlan");
-            Delete.Column(nameof(Entities.SecondaryPlan.ExpirationDate)).FromTable("SecondaryPlan");
+            Delete.Column(nameof(Database.Models.SecondaryPlan.OfferingStatus)).FromTable("SecondaryPlan");
+            Delete.Column(nameof(Database.Models.SecondaryPlan.ExpirationDate)).FromTable("SecondaryPlan");
         }
     }
 }

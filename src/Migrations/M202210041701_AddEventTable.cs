@@ -1,5 +1,4 @@
 using FluentMigrator;
-using TorroRex.Common.App.Enums;
 using TorroRex.Entities.Migrations.Extensions;
 using TorroRex.Entities.Migrations.Helpers;
 using System;

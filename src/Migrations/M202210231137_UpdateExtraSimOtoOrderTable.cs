@@ -1,5 +1,5 @@
 using FluentMigrator;
-using TorroRex.Entities.Database.DbModels;
+using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Migrations.Extensions;
 
 namespace TorroRex.Entities.Migrations

@@ -1,5 +1,4 @@
 using FluentMigrator;
-using TorroRex.Common.Enums;
 using TorroRex.Entities.Migrations.Extensions;
 
 namespace TorroRex.Entities.Migrations

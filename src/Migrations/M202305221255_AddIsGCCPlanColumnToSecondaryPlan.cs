@@ -1,5 +1,4 @@
 using FluentMigrator;
-using TorroRex.Entities.Database.DatabaseEntities;
 using TorroRex.Entities.Migrations.Helpers;
 
 namespace TorroRex.Entities.Migrations

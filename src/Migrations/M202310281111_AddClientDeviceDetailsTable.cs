@@ -1,5 +1,5 @@
 using FluentMigrator;
-using TorroRex.Entities.Models;
+using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Migrations.Extensions;
 using System;
 
@@ -14,10 +14,10 @@ namespace TorroRex.Entities.Migrations
             // an existing client; Token may be null and is indexed for lookups.
             Create.Table("ClientDeviceDetails")
                 .WithIdColumn().Indexed()
-                .WithColumn(nameof(ClientDeviceDetail.DeviceType)).AsByte().NotNullable()
-                .WithColumn(nameof(ClientDeviceDetail.Token)).AsString().Nullable().Indexed()
-                .WithColumn(nameof(ClientDeviceDetail.ClientId)).AsInt32().NotNullable().Indexed()
-                .WithColumn(nameof(ClientDeviceDetail.CurrentVersion)).AsString().Nullable()
+                .WithColumn(nameof(ClientDeviceDetails.DeviceType)).AsByte().NotNullable()
+                .WithColumn(nameof(ClientDeviceDetails.Token)).AsString().Nullable().Indexed()
+                .WithColumn(nameof(ClientDeviceDetails.ClientId)).AsInt32().NotNullable().Indexed()
+                .WithColumn(nameof(ClientDeviceDetails.CurrentVersion)).AsString().Nullable()
                 ;
             // Created after the table because the foreign column must exist first.
             Create.ForeignKey("FK_ClientDeviceDetails_Client")

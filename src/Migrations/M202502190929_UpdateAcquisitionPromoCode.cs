@@ -1,5 +1,4 @@
 using FluentMigrator;
-using TorroRex.Entities.Database.Table;
 
 namespace TorroRex.Entities.Migrations
 {

@@ -1,7 +1,6 @@
 using FluentMigrator;
 using TorroRex.Entities.Migrations.Extensions;
 using TorroRex.Entities.Migrations.Helpers;
-using static TorroRex.Common.Enums.Enums;
 
 namespace TorroRex.Entities.Migrations
 {

@@ -1,4 +1,3 @@
-using TorroRex.Entities.API.Models.PrepaidModels.Models.FreeUnitsModels;
 using TorroRex.Entities.API.WebParams.Base;
 using TorroRex.Entities.Enums;
 using System;

@@ -13,10 +13,10 @@ namespace TorroRex.Entities.API.WebParams
         /// <summary>
         /// Name searches only the EnglishName column.
         /// </summary>
-        [ExpressionParsing(nameof(Entities.StoreType.EnglishName), ComparisonOperator.Contains)]
+        [ExpressionParsing(nameof(Database.Models.StoreType.EnglishName), ComparisonOperator.Contains)]
         public string Name { get; set; }
 
-        [ExpressionParsing(nameof(Entities.StoreType.Status), ComparisonOperator.In)]
+        [ExpressionParsing(nameof(Database.Models.StoreType.Status), ComparisonOperator.In)]
         public IEnumerable<ActiveStatus> Status { get; set; }
     }
 }

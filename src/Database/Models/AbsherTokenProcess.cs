@@ -1,6 +1,6 @@
 using TorroRex.Entities.Database.Base;
 using TorroRex.Entities.Enums;
-using TorroRex.Entities.Enums.AbsherSettings;
+using static TorroRex.Entities.Enums.AbsherSettings;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

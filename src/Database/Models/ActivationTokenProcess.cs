@@ -1,4 +1,3 @@
-using TorroRex.Common.Constants;
 using TorroRex.Entities.Database.Base;
 using TorroRex.Entities.Enums;
 using System;

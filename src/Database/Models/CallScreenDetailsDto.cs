@@ -1,6 +1,4 @@
-using TorroRex.Common.Constants;
 using TorroRex.Common.Extensions;
-using TorroRex.Entities.API.Models.Client;
 using TorroRex.Entities.Database.Base;
 using TorroRex.Entities.Enums;
 using System;

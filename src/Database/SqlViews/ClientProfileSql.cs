@@ -1,3 +1,5 @@
+using TorroRex.Entities.Database.Models;
+
 namespace TorroRex.Entities.Database.SqlViews
 {
     /// <summary>
@@ -90,7 +92,7 @@ FROM
     ON {CLIENT}.Nationality = {CLIENT_NATIONALITY}.Id
 
  LEFT JOIN [SecurityPIN] {SECURITY_PIN}
-    ON {CLIENT}.Id = {SECURITY_PIN}.{nameof(SecurityPIN.SecurityPIN.ClientId)}
+    ON {CLIENT}.Id = {SECURITY_PIN}.{nameof(SecurityPIN.ClientId)}
 
  LEFT JOIN [PromissoryNote] {PROMISSORY_NOTE}
     ON {CLIENT}.Id = {PROMISSORY_NOTE}.ClientId and {PROMISSORY_NOTE}.Status = 1

@@ -1,3 +1,5 @@
+using TorroRex.Entities.Database.Models;
+
 namespace TorroRex.Entities.Database.SqlViews
 {
     /// <summary>

@@ -1,3 +1,6 @@
+using TorroRex.Entities.Database.Models;
+using TorroRex.Entities.Enums;
+
 namespace TorroRex.Entities.Database.SqlViews
 {
     public static class SimOrderReportSql
@@ -19,36 +22,36 @@ namespace TorroRex.Entities.Database.SqlViews
         /// </summary>
         public static string SimOrderReportViewSql = $@"
         SELECT 
-            {ORDER_PREFIX}.{nameof(Database.Ordering.OtoOrder.OtoOrderId)} AS OrderNumber,
-            {CLIENT_PREFIX}.{nameof(Database.Onboarding.Client.FirstName)} + ' ' + {CLIENT_PREFIX}.{nameof(Database.Onboarding.Client.LastName)} as CustomerName,
-            {CLIENT_PREFIX}.{nameof(Database.Onboarding.Client.Email)} as Email,
-            {ORDER_PREFIX}.{nameof(Database.Ordering.OtoOrder.MSISDN)} as RBMMsisdn,
-            {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.Amount)} as PaidAmount,
+            {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.OtoOrderId)} AS OrderNumber,
+            {CLIENT_PREFIX}.{nameof(Database.Models.Client.FirstName)} + ' ' + {CLIENT_PREFIX}.{nameof(Database.Models.Client.LastName)} as CustomerName,
+            {CLIENT_PREFIX}.{nameof(Database.Models.Client.Email)} as Email,
+            {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.MSISDN)} as RBMMsisdn,
+            {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.Amount)} as PaidAmount,
             CASE
-              WHEN {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.Status)} = {(byte)PaymentStatus.New} then '{PaymentStatus.New}' 
-              WHEN {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.Status)} = {(byte)PaymentStatus.Paid} then '{PaymentStatus.Paid}'
-              WHEN {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.Status)} = {(byte)PaymentStatus.Failed} then '{PaymentStatus.Failed}'
-              WHEN {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.Status)} = {(byte)PaymentStatus.Deleted} then '{PaymentStatus.Deleted}'
-              WHEN {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.Status)} = {(byte)PaymentStatus.Expired} then '{PaymentStatus.Expired}'
-              WHEN {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.Status)} = {(byte)PaymentStatus.Refunded} then '{PaymentStatus.Refunded}'
+              WHEN {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.Status)} = {(byte)PaymentStatus.New} then '{PaymentStatus.New}' 
+              WHEN {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.Status)} = {(byte)PaymentStatus.Paid} then '{PaymentStatus.Paid}'
+              WHEN {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.Status)} = {(byte)PaymentStatus.Failed} then '{PaymentStatus.Failed}'
+              WHEN {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.Status)} = {(byte)PaymentStatus.Deleted} then '{PaymentStatus.Deleted}'
+              WHEN {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.Status)} = {(byte)PaymentStatus.Expired} then '{PaymentStatus.Expired}'
+              WHEN {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.Status)} = {(byte)PaymentStatus.Refunded} then '{PaymentStatus.Refunded}'
               ELSE '-'
             END as {nameof(PaymentStatus)},
-            {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.CreatedDate)} as PaymentCreatedDateTime,
-            {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.ModifiedDate)} as PaymentModifiedDateTime,
-            {PLAN_PREFIX}.{nameof(Database.Ordering.PrimaryPlan.DisplayNameEN)} as PackageName,
-            {ORDER_PREFIX}.{nameof(Database.Ordering.OtoOrder.AddedDate)} as BookingDateTime,
-            {CLIENT_MSISDN_PREFIX}.{nameof(Database.Onboarding.ClientMsisdn.AddedDate)} as ActivationDateTime
-        FROM {nameof(Database.Onboarding.Client)} as {CLIENT_PREFIX}
-        LEFT JOIN {nameof(Database.Onboarding.ClientMsisdn)} as {CLIENT_MSISDN_PREFIX}
-        ON {CLIENT_PREFIX}.{nameof(Database.Onboarding.Client.Id)} = {CLIENT_MSISDN_PREFIX}.{nameof(Database.Onboarding.ClientMsisdn.ClientId)}
-        LEFT JOIN {nameof(Database.Ordering.OtoOrder)} as {ORDER_PREFIX}
-        ON {CLIENT_PREFIX}.{nameof(Database.Onboarding.Client.Id)} = {ORDER_PREFIX}.{nameof(Database.Ordering.OtoOrder.ClientId)}
-        LEFT JOIN {nameof(Database.Ordering.Payment)} as {PAYMENT_PREFIX}
-        ON {ORDER_PREFIX}.{nameof(Database.Ordering.OtoOrder.OtoOrderId)} = {PAYMENT_PREFIX}.{nameof(Database.Ordering.Payment.AssociatedOrderId)}
-        LEFT JOIN {nameof(Database.Ordering.PrimaryPlan)} as {PLAN_PREFIX}
-        ON {ORDER_PREFIX}.{nameof(Database.Ordering.OtoOrder.SelectedPlanId)} = {PLAN_PREFIX}.{nameof(Database.Ordering.PrimaryPlan.Id)}
-        WHERE {ORDER_PREFIX}.{nameof(Database.Ordering.OtoOrder.Type)} = {(byte)OtoOrderType.New}
-        AND {ORDER_PREFIX}.{nameof(Database.Ordering.OtoOrder.Status)} != {(byte)OtoOrderStatus.Deleted}
+            {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.CreatedDate)} as PaymentCreatedDateTime,
+            {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.ModifiedDate)} as PaymentModifiedDateTime,
+            {PLAN_PREFIX}.{nameof(Database.Models.PrimaryPlan.DisplayNameEN)} as PackageName,
+            {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.AddedDate)} as BookingDateTime,
+            {CLIENT_MSISDN_PREFIX}.{nameof(Database.Models.ClientMsisdn.AddedDate)} as ActivationDateTime
+        FROM {nameof(Database.Models.Client)} as {CLIENT_PREFIX}
+        LEFT JOIN {nameof(Database.Models.ClientMsisdn)} as {CLIENT_MSISDN_PREFIX}
+        ON {CLIENT_PREFIX}.{nameof(Database.Models.Client.Id)} = {CLIENT_MSISDN_PREFIX}.{nameof(Database.Models.ClientMsisdn.ClientId)}
+        LEFT JOIN {nameof(Database.Models.OtoOrder)} as {ORDER_PREFIX}
+        ON {CLIENT_PREFIX}.{nameof(Database.Models.Client.Id)} = {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.ClientId)}
+        LEFT JOIN {nameof(Database.Models.Payment)} as {PAYMENT_PREFIX}
+        ON {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.OtoOrderId)} = {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.AssociatedOrderId)}
+        LEFT JOIN {nameof(Database.Models.PrimaryPlan)} as {PLAN_PREFIX}
+        ON {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.SelectedPlanId)} = {PLAN_PREFIX}.{nameof(Database.Models.PrimaryPlan.Id)}
+        WHERE {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.Type)} = {(byte)OtoOrderType.New}
+        AND {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.Status)} != {(byte)OtoOrderStatus.Deleted}
         ";
     
     }

@@ -1,4 +1,5 @@
 using FluentMigrator;
+using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Migrations.Extensions;
 
 namespace TorroRex.Entities.Migrations.Helpers

@@ -18,7 +18,7 @@ namespace TorroRex.Entities.API.Models.Adjust
             float? value = default, 
             string page = default,
             string url = default): base(adjustEvent,
-            Plan.PlanType.None,
+            Enums.Plan.PlanType.None,
             clientId,
             default,
             default,

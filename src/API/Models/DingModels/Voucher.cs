@@ -1,4 +1,3 @@
-using TorroRex.Entities.Models.BaseModels;
 
 namespace TorroRex.Entities.API.Models.DingModels
 {

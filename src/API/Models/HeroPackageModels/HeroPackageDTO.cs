@@ -1,5 +1,4 @@
 using TorroRex.Entities.Database.Models;
-using TorroRex.Entities.Models.Repositories.Implementation;
 using System;
 
 namespace TorroRex.Entities.API.Models.HeroPackageModels

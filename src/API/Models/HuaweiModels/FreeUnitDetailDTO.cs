@@ -1,11 +1,11 @@
 using Newtonsoft.Json;
+using NJsonSchema;
 using NJsonSchema.Annotations;
 using System;
 using System.ComponentModel.DataAnnotations;
 using TorroRex.Entities.Converters;
 using TorroRex.Entities.Database.Models.AccountServices;
 using TorroRex.Entities.API.Models.AccountModels;
-using TorroRex.Entities.Database.Models.XMLResponses.UtilityServices;
 using System.Dynamic;
 using TorroRex.Common.Helpers;
 using TorroRex.Common.Extensions;

@@ -85,7 +85,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             this.BaseOfferingId = offer.Id;
             this.Price = offer.Price;
             this.OfferCategory = (byte)offer.MappedCategory;
-            this.PlanType = (byte)Enums.PlanType.SecondaryPlan;
+            this.PlanType = (byte)Enums.PromoOfferType.SecondaryPlan;
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                 this.OfferingId = promoPlanDetails.SecondaryOfferingId ?? promoPlanDetails.PrimaryOfferingId;
                 this.BaseOfferingId = promoPlanDetails.SecondaryOfferingId ?? promoPlanDetails.PrimaryOfferingId;
                 this.PlanId = (int)promoPlanDetails.PrimaryPlanId;
-                this.PlanType = (byte)Enums.PlanType.PrimaryPlan;
+                this.PlanType = (byte)Enums.PromoOfferType.PrimaryPlan;
 
                 if (language == ServiceLanguage.En)
                 {
@@ -166,7 +166,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                 this.PlanId = (int)promoPlanDetails.SecondaryPlanId;
                 this.OfferingId = promoPlanDetails.SecondaryOfferingId;
                 this.BaseOfferingId = promoPlanDetails.SecondaryOfferingId;
-                this.PlanType = (byte)Enums.PlanType.SecondaryPlan;
+                this.PlanType = (byte)Enums.PromoOfferType.SecondaryPlan;
 
                 if (language == ServiceLanguage.En)
                 {

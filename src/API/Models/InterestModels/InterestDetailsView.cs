@@ -1,5 +1,4 @@
 using TorroRex.Entities.API.Models.Base;
-using TorroRex.Entities.API.Models.RepeaterModels;
 using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Enums;
 

@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using TorroRex.Entities.API.Models.PricingModels;
-using TorroRex.Entities.API.Models.RepeaterModels;
 using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Enums;
-using TorroRex.Entities.Helpers;
 using System.ComponentModel.DataAnnotations;
 
 namespace TorroRex.Entities.API.Models.MappingModels

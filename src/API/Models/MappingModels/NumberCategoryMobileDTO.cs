@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using TorroRex.Entities.API.Models.Mobile;
 using TorroRex.Entities.Enums;
-using TorroRex.Entities.Helpers;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,5 +1,4 @@
 using TorroRex.Entities.Database.Models;
-using TorroRex.Entities.DTO;
 
 namespace TorroRex.Entities.API.Models.PopUpModels
 {

@@ -3,7 +3,6 @@ using NJsonSchema;
 using NJsonSchema.Annotations;
 using TorroRex.Entities.Constants;
 using TorroRex.Entities.Converters;
-using TorroRex.Entities.DTO;
 using TorroRex.Entities.Enums;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using TorroRex.Entities.API.Models.Base;
-using TorroRex.Entities.API.Models.RegisterCustomerModels;
 using System.ComponentModel.DataAnnotations;
 
 namespace TorroRex.Entities.API.Models.Portability

@@ -3,7 +3,6 @@ using TorroRex.Entities.API.Models.AttachmentModels;
 using TorroRex.Entities.API.Models.Base;
 using TorroRex.Entities.API.Models.ProductModels;
 using TorroRex.Entities.Database.Models;
-using TorroRex.Entities.Helpers;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

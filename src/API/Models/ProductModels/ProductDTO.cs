@@ -1,7 +1,6 @@
 using TorroRex.Entities.API.Models.AttachmentModels;
 using TorroRex.Entities.API.Models.Base;
 using TorroRex.Entities.Database.Models;
-using TorroRex.Entities.Helpers;
 using System.Collections.Generic;
 
 namespace TorroRex.Entities.API.Models.ProductModels

@@ -1,6 +1,5 @@
 using TorroRex.Entities.API.Models.OrderSummaryModels;
 using TorroRex.Entities.Database.Models;
-using TorroRex.Entities.DTO;
 
 namespace TorroRex.Entities.API.Models.PromoCode
 {

@@ -1,6 +1,5 @@
 using TorroRex.Entities.API.Models.HuaweiModels;
 using TorroRex.Entities.Database.Models;
-using TorroRex.Entities.DTO;
 using System.Collections.Generic;
 
 namespace TorroRex.Entities.API.Models.PromoCode

@@ -1,3 +1,4 @@
+using NJsonSchema;
 using NJsonSchema.Annotations;
 using TorroRex.Entities.API.WebParams.Base;
 using TorroRex.Entites.Attributes;

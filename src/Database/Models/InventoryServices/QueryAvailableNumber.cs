@@ -1,6 +1,5 @@
 using TorroRex.Entities.Database.Models.XMLResponses.Common;
 using System.Xml.Serialization;
-using OfferingId = TorroRex.Entities.Database.Models.XMLResponses.Common.OfferingIdContainer;
 
 
 namespace TorroRex.Entities.Database.Models.InventoryServices

@@ -132,7 +132,7 @@ namespace TorroRex.Entities.API.Models.BenefitModels.Mobile
             var headerAttachment = attachments.FirstOrDefault(x => x.Category == AttachmentCategory.BenefitHeader);
             // Any header that is not an image goes to HeaderVideoUrl; when no header exists that
             // assignment writes null.
-            if (headerAttachment != null && headerAttachment.UploadedFileType == UploadedFileType.Image)
+            if (headerAttachment != null && headerAttachment.UploadedFileType == AttachmentFileType.Image)
             {
                 HeaderImageUrl = headerAttachment?.FileUrl;
             }

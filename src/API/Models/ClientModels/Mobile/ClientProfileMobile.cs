@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using NJsonSchema;
 using NJsonSchema.Annotations;
 using TorroRex.Entities.API.Models.ClientDeviceDetailsModels;
 using TorroRex.Entities.API.Models.PlanModels.Mobile;

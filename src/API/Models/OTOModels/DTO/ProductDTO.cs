@@ -1,4 +1,4 @@
-using TorroRex.Entities.API.Models.OTOModels.ResponseModels.ProductsResponse;
+using static TorroRex.Entities.API.Models.OTOModels.ResponseModels.ProductsResponse;
 
 namespace TorroRex.Entities.API.Models.OTOModels.DTO
 {

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
+using NJsonSchema;
 using NJsonSchema.Annotations;
-using TorroRex.Common;
-using TorroRex.Common.Utilities;
 using TorroRex.Entities.Converters;
 using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Enums;

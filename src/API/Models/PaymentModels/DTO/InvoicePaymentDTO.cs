@@ -3,7 +3,6 @@ using TorroRex.Common.Helpers;
 using TorroRex.Entities.API.Models.HuaweiModels;
 using TorroRex.Entities.API.Models.PaymentModels.Requests;
 using TorroRex.Entities.Enums;
-using TorroRex.Entities.Wrappers;
 using System.ComponentModel.DataAnnotations;
 
 namespace TorroRex.Entities.API.Models.PaymentModels.DTO
