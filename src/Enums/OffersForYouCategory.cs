@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace TorroRex.Entities.Enums
 {
     /// <summary>
-    /// Implicit values run 0 to 2; the Description gives each label in full.
+    /// Implicit values run 0 to 3; the Description gives each label in full.
     /// </summary>
     public enum OffersForYouCategory
     {
@@ -12,6 +12,8 @@ namespace TorroRex.Entities.Enums
         [Description("Below The Line - Discount On Plan")]
         BTL,
         [Description("Micro Charging")]
-        MicroCharging
+        MicroCharging,
+        [Description("Social")]
+        Social
     }
 }

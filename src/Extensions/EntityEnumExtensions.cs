@@ -56,12 +56,12 @@ namespace TorroRex.Entities.Extensions
 
         private static readonly Dictionary<PaymentType, PaymentPayType> _paymentTypes = new()
         {
-            { PaymentType.Cash, PaymentPayType.Prepaid },
-            { PaymentType.Knet, PaymentPayType.Postpaid }
+            { PaymentType.Prepaid, PaymentPayType.Prepaid },
+            { PaymentType.Postpaid, PaymentPayType.Postpaid }
         };
 
         /// <summary>
-        /// Only Cash and Knet have entries. Any other PaymentType throws KeyNotFoundException.
+        /// Only Prepaid and Postpaid have entries. Any other PaymentType throws KeyNotFoundException.
         /// </summary>
         public static PaymentPayType MapPaymentType(this PaymentType paymentType)
         {

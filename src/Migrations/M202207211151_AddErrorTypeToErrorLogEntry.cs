@@ -4,7 +4,7 @@ using System;
 namespace TorroRex.Entities.Migrations
 {
     [Migration(202207211151)]
-    class M202207211151_AddErrorTypeToErrorLogEntry : Migration
+    public class M202207211151_AddErrorTypeToErrorLogEntry : Migration
     {
         public override void Up()
         {

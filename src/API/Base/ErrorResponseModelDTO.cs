@@ -34,7 +34,7 @@ namespace TorroRex.Entities.API.Base
         {
             // Converts the code enum to its underlying integer.
             ErrorCode = Convert.ToInt32(ex.Code);
-            Message = language == ServiceLanguage.English ? ex.Message : ex.Code.GetDescriptionDTO().Arabic;
+            Message = language == ServiceLanguage.EN ? ex.Message : ex.Code.GetDescriptionDTO().Arabic;
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace TorroRex.Entities.API.Base
         public ErrorResponseModelDTO(Exception ex, ServiceLanguage language)
         {
             ErrorCode = 99999;
-            Message = language == ServiceLanguage.English ? _genericMessageEN : _genericMessageAR;
+            Message = language == ServiceLanguage.EN ? _genericMessageEN : _genericMessageAR;
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace TorroRex.Entities.API.Base
         public ErrorResponseModelDTO(ModelStateDictionary validationErrors, ServiceLanguage language)
         {
             var description = KSAExceptionCode.InvalidInput.GetDescriptionDTO();
-            string message = language == ServiceLanguage.English ? description.English : description.Arabic;
+            string message = language == ServiceLanguage.EN ? description.English : description.Arabic;
             ErrorCode = Convert.ToInt32(KSAExceptionCode.InvalidInput);
             // Field errors are appended right after the description with no separator and joined
             // by spaces. Only invalid entries and only their first error are included, so a field

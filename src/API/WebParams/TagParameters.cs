@@ -10,17 +10,17 @@ namespace TorroRex.Entities.API.WebParams
     /// </summary>
     public class TagParameters : WebParameters
     {
-        [ExpressionParsing(nameof(TorroRex.Entities.UserTag.Status), ComparisonOperator.In)]
+        [ExpressionParsing(nameof(Database.Models.Tag.Status), ComparisonOperator.In)]
         public IEnumerable<ActiveStatus> Status { get; set; }
 
         /// <summary>
         /// Names use Equals here, so only a full, exact name matches, unlike the Contains used
         /// elsewhere.
         /// </summary>
-        [ExpressionParsing(nameof(TorroRex.Entities.UserTag.NameEN), ComparisonOperator.Equals)]
+        [ExpressionParsing(nameof(Database.Models.Tag.NameEN), ComparisonOperator.Equals)]
         public string NameEN { get; set; }
 
-        [ExpressionParsing(nameof(TorroRex.Entities.UserTag.NameAR), ComparisonOperator.Equals)]
+        [ExpressionParsing(nameof(Database.Models.Tag.NameAR), ComparisonOperator.Equals)]
         public string NameAR { get; set; }
     }
 }

@@ -13,13 +13,13 @@ namespace TorroRex.Entities.API.WebParams
         /// <summary>
         /// Any listed provider qualifies.
         /// </summary>
-        [ExpressionParsing(nameof(Entities.ThirdPartyError.ThirdPartyProvider), ComparisonOperator.In)]
+        [ExpressionParsing(nameof(Database.Models.ThirdPartyError.ThirdPartyProvider), ComparisonOperator.In)]
         public IEnumerable<ThirdPartyProvider> ThirdPartyProvider { get; set; }
 
-        [ExpressionParsing(nameof(Entities.ThirdPartyError.ErrorMessageEN), ComparisonOperator.Contains)]
+        [ExpressionParsing(nameof(Database.Models.ThirdPartyError.ErrorMessageEN), ComparisonOperator.Contains)]
         public string ErrorMessageEN { get; set; }
 
-        [ExpressionParsing(nameof(Entities.ThirdPartyError.ErrorMessageAR), ComparisonOperator.Contains)]
+        [ExpressionParsing(nameof(Database.Models.ThirdPartyError.ErrorMessageAR), ComparisonOperator.Contains)]
         public string ErrorMessageAR { get; set; }
 
     }

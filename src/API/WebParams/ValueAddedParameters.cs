@@ -12,13 +12,13 @@ namespace TorroRex.Entities.API.WebParams
         /// <summary>
         /// Nullable, so it can be left unset.
         /// </summary>
-        [ExpressionParsing(nameof(Entities.ValueAdded.ServiceType),ComparisonOperator.Equals )]
+        [ExpressionParsing(nameof(Database.Models.ValueAddedServices.ServiceType),ComparisonOperator.Equals )]
         public ValueAddedType? ServiceType { get; set; }
 
-        [ExpressionParsing(nameof(Entities.ValueAdded.InformationAr),ComparisonOperator.Contains )]
+        [ExpressionParsing(nameof(Database.Models.ValueAddedServices.InformationAr),ComparisonOperator.Contains )]
         public string InformationAr { get; set; }
 
-        [ExpressionParsing(nameof(Entities.ValueAdded.InformationEn),ComparisonOperator.Contains )]
+        [ExpressionParsing(nameof(Database.Models.ValueAddedServices.InformationEn),ComparisonOperator.Contains )]
         public string InformationEn { get; set; }
 
     }

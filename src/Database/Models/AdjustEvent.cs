@@ -59,14 +59,14 @@ namespace TorroRex.Entities.Database.Models
             if (!string.IsNullOrWhiteSpace(adjustEventModel.DeviceIdentifier) && adjustEventModel.DeviceIdentifier != "00000000-0000-0000-0000-000000000000")
             {
                 DeviceIdentifier = adjustEventModel.DeviceIdentifier;
-                // The primary identifier is tagged IDFA and the fallback device ID is tagged GAID,
-                // based only on which field held a value.
-                DeviceIdentifierType = Enums.DeviceIdentifierType.IDFA;
+                // The primary identifier is tagged DeviceIdentifier and the fallback device ID is
+                // tagged DeviceId, based only on which field held a value.
+                DeviceIdentifierType = Enums.DeviceIdentifierType.DeviceIdentifier;
             }
             else if (!string.IsNullOrWhiteSpace(adjustEventModel.DeviceId))
             {
                 DeviceIdentifier = adjustEventModel.DeviceId;
-                DeviceIdentifierType = Enums.DeviceIdentifierType.GAID;
+                DeviceIdentifierType = Enums.DeviceIdentifierType.DeviceId;
             }
             else
             {

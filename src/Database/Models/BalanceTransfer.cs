@@ -45,9 +45,9 @@ namespace TorroRex.Entities.Database.Models
             TransfereeId = transfereeId ?? null;
             TransfereeMsisdn = transfereeMsisdn.RemoveCountryCode();
             Amount = amount;           
-            // Only a result code of 0 marks the transfer Enabled, and any other code marks it
-            // Disabled.
-            Status = resultCode == 0 ? Status.Enabled : Status.Disabled;      
+            // Only a result code of 0 marks the transfer Succeeded, and any other code marks it
+            // Failed.
+            Status = resultCode == 0 ? Status.Succeeded : Status.Failed;      
         }
     }
 }

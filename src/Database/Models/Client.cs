@@ -21,6 +21,8 @@ namespace TorroRex.Entities.Database.Models
 
         public byte? NationalityType { get; set; }
 
+        public int? BorderId { get; set; }
+
         public string FirstName { get; set; }
 
         public string LastName { get; set; }
@@ -90,6 +92,12 @@ namespace TorroRex.Entities.Database.Models
         public bool? IsNewPool { get; set; }
 
         public bool? isBlue { get; set; }
+
+        /// <summary>
+        /// Not a column: first and last name joined with a space, as the benefit views build it
+        /// with CONCAT (a missing part counts as empty).
+        /// </summary>
+        public string ClientFullName => $"{FirstName} {LastName}";
 
 
         /// <summary>

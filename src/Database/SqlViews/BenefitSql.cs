@@ -1,4 +1,5 @@
 using System;
+using TorroRex.Entities.API.Models.BenefitModels;
 using TorroRex.Entities.Database.Models;
 
 namespace TorroRex.Entities.Database.SqlViews
@@ -433,10 +434,10 @@ GROUP BY
         /// </summary>
         public static string EligibleBenefitViewSql = $@"
         SELECT DISTINCT
-            {REDEEMED}.{nameof(RedeemedBenefit.BenefitId)} AS {nameof(BenefitViewWithEligibleUsers.Id)},
-            {BENEFIT}.{nameof(Benefit.NameEN)} AS {nameof(BenefitViewWithEligibleUsers.BenefitName)},
-            {REDEEMED_2}.{nameof(RedeemedBenefit.ClientId)} AS {nameof(BenefitViewWithEligibleUsers.RegisteredUsers)},
-            {BENEFIT}.{nameof(Benefit.Status)} AS {nameof(BenefitViewWithEligibleUsers.Status)}
+            {REDEEMED}.{nameof(RedeemedBenefit.BenefitId)} AS {nameof(BenefitEligibleSelectView.Id)},
+            {BENEFIT}.{nameof(Benefit.NameEN)} AS {nameof(BenefitEligibleSelectView.BenefitName)},
+            {REDEEMED_2}.{nameof(RedeemedBenefit.ClientId)} AS {nameof(BenefitEligibleSelectView.RegisteredUsers)},
+            {BENEFIT}.{nameof(Benefit.Status)} AS {nameof(BenefitEligibleSelectView.Status)}
         FROM
             [RedeemedBenefit] {REDEEMED}
         LEFT JOIN 

@@ -50,8 +50,8 @@ namespace TorroRex.Entities.Database.SqlViews
         ON {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.OtoOrderId)} = {PAYMENT_PREFIX}.{nameof(Database.Models.Payment.AssociatedOrderId)}
         LEFT JOIN {nameof(Database.Models.PrimaryPlan)} as {PLAN_PREFIX}
         ON {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.SelectedPlanId)} = {PLAN_PREFIX}.{nameof(Database.Models.PrimaryPlan.Id)}
-        WHERE {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.Type)} = {(byte)OtoOrderType.New}
-        AND {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.Status)} != {(byte)OtoOrderStatus.Deleted}
+        WHERE {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.Type)} = {(byte)OrderType.SIM}
+        AND {ORDER_PREFIX}.{nameof(Database.Models.OtoOrder.Status)} != {(byte)OrderOtoStatus.Canceled}
         ";
     
     }

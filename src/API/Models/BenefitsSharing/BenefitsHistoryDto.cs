@@ -21,7 +21,7 @@ namespace TorroRex.Entities.API.Models.BenefitsSharing
             PhoneNumber = sharedBenefitsHistoryView.PhoneNumber;
             NickName = sharedBenefitsHistoryView.NickName;
             // Any language other than En falls back to the Arabic date format.
-            Date = language == ServiceLanguage.En ? sharedBenefitsHistoryView.AddedDate.GetEnglishDate() : sharedBenefitsHistoryView.AddedDate.GetArabicDate();
+            Date = language == ServiceLanguage.EN ? sharedBenefitsHistoryView.AddedDate.GetEnglishDate() : sharedBenefitsHistoryView.AddedDate.GetArabicDate();
         }
     }
 }

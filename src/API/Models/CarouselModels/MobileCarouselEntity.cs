@@ -41,7 +41,7 @@ namespace TorroRex.Entities.API.Models.CarouselModels
             IsBlue = entity.IsBlue;
             ButtonUrl = entity.ButtonUrl;
             // Every language other than En gets the Arabic texts and image.
-            if (language == ServiceLanguage.En)
+            if (language == ServiceLanguage.EN)
             {
                 Title = entity.TitleEN;
                 ImageUrl = entity.ImageUrlEn;

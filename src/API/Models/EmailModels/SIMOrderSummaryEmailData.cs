@@ -26,7 +26,7 @@ namespace TorroRex.Entities.API.Models.EmailModels
             OrderId = order.OtoOrderId;
             PickupType = order.DeliveryType;
             OrderSummary = orderSummary;
-			if (language == ServiceLanguage.English)
+			if (language == ServiceLanguage.EN)
             {
 				if (order.DeliveryType == PickupType.PickFromStore)
 				{

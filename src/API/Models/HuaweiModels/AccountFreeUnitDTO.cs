@@ -64,9 +64,9 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
 
             TypeId = freeUnit.TypeId;
             // Any language other than English falls back to the Arabic names.
-            TypeName = language == ServiceLanguage.English ? settings.NameEN : settings.NameAR;
+            TypeName = language == ServiceLanguage.EN ? settings.NameEN : settings.NameAR;
             IsUnlimited = settings.IsUnlimited;
-            MeasureUnit = language == ServiceLanguage.English ? settings.MeasureUnitNameEN : settings.MeasureUnitNameAR;
+            MeasureUnit = language == ServiceLanguage.EN ? settings.MeasureUnitNameEN : settings.MeasureUnitNameAR;
             MeasureUnitCode = settings.MeasureUnitCode;
             TotalAmount = freeUnit.TotalAmt.ConvertToSpecificUnit(settings.Division);
             UnusedAmount = freeUnit.UnusedAmt.ConvertToSpecificUnit(settings.Division);
@@ -93,8 +93,8 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             OfferingId = item.OfferingId;
             // A missing purchase sequence becomes 0, not null.
             PurchaseSeq = item.PurchaseSeq == null ? 0 : Convert.ToInt64(item.PurchaseSeq);
-            TypeName = language == ServiceLanguage.English ? settings.NameEN : settings.NameAR;
-            MeasureUnit = language == ServiceLanguage.English ? settings.MeasureUnitNameEN : settings.MeasureUnitNameAR;
+            TypeName = language == ServiceLanguage.EN ? settings.NameEN : settings.NameAR;
+            MeasureUnit = language == ServiceLanguage.EN ? settings.MeasureUnitNameEN : settings.MeasureUnitNameAR;
             MeasureUnitCode = settings.MeasureUnitCode;
 
             // In the GigaCoin case the amounts come from the aggregate free unit; in every other

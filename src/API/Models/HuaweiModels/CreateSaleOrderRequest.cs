@@ -83,7 +83,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                         Language = "2063",
                         WrittenLanguage = "2063",
                         TCCFlag = true,
-                        EsimFlag = order.SimType == (byte)SimType.ESim ? "N" : "Y",
+                        EsimFlag = order.SimType == SimType.eSIM ? "N" : "Y",
                         Password = EncryptionHelper.ComputeAesGcmHash(config.Huawei.SubscriberPassphrase, config.Huawei.EncryptionKey)
                     },
                     MGM = MgmServiceNumber != null ? new MGM() { MgmServiceNumber = MgmServiceNumber, RewardItemId = RewardItemId } : null,
@@ -188,7 +188,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                         Language = "2063",
                         WrittenLanguage = "2063",
                         TCCFlag = true,
-                        EsimFlag = extraSimOrder.SimType == (byte)SimType.ESim ? "N" : "Y",
+                        EsimFlag = extraSimOrder.SimType == SimType.eSIM ? "N" : "Y",
                         Password = EncryptionHelper.ComputeAesGcmHash(config.Huawei.SubscriberPassphrase, config.Huawei.EncryptionKey)
                     },
                     Account = new Common.Account
@@ -289,7 +289,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                         Language = "2063",
                         WrittenLanguage = "2063",
                         TCCFlag = true,
-                        EsimFlag = order.SimType == (byte)SimType.ESim ? "N" : "Y",
+                        EsimFlag = order.SimType == SimType.eSIM ? "N" : "Y",
                         Password = EncryptionHelper.ComputeAesGcmHash(config.Huawei.SubscriberPassphrase, config.Huawei.EncryptionKey)
                     },
                     MGM = MgmServiceNumber != null ? new MGM() { MgmServiceNumber = MgmServiceNumber, RewardItemId = RewardItemId } : null,
@@ -396,7 +396,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                         Language = "2063",
                         WrittenLanguage = "2063",
                         TCCFlag = true,
-                        EsimFlag = request.SimType == (byte)SimType.ESim ? "N" : "Y",
+                        EsimFlag = request.SimType == SimType.eSIM ? "N" : "Y",
                         Password = EncryptionHelper.ComputeAesGcmHash(config.Huawei.SubscriberPassphrase, config.Huawei.EncryptionKey)
                     },
                     Account = new Common.Account

@@ -36,8 +36,8 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             // sum is null.
             var totalVat = oneOffFeeList.Sum(x => x.TaxInfo?.Amount);
 
-            var b2cSimCard = (language == ServiceLanguage.En) ? "SIM card, Plan and Number" : "الشريحة، الباقة، والرقم";
-            var vat = (language == ServiceLanguage.En) ? "VAT" : "ضريبة القيمة المضافة";
+            var b2cSimCard = (language == ServiceLanguage.EN) ? "SIM card, Plan and Number" : "الشريحة، الباقة، والرقم";
+            var vat = (language == ServiceLanguage.EN) ? "VAT" : "ضريبة القيمة المضافة";
 
             this.PriceToPay = oneOffFeeList.Sum(x => x.TotalAmt).ConvertHuaweiPrice(settings[SettingsType.DivisionSAR]);
             this.ReceiptFields = new List<ReceiptField>();
@@ -47,7 +47,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             // The extra data SIM is listed at price 0 and does not change PriceToPay.
             if (hasExtraFreeSIM)
             {
-                var b2cDataSim = (language == ServiceLanguage.En) ? "Data SIM ICCID 1 (free)" : "شريحة داتا ICCID 1 (مجانية)";
+                var b2cDataSim = (language == ServiceLanguage.EN) ? "Data SIM ICCID 1 (free)" : "شريحة داتا ICCID 1 (مجانية)";
                 this.ReceiptFields.Add(new ReceiptField(b2cDataSim, 0));
             }
         }

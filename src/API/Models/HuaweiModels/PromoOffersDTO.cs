@@ -47,7 +47,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
         public decimal OriginalPrice { get; set; }
         public decimal Price { get; set; }
         public string Validity { get; set; }
-        public byte? OfferCategory { get; set; } // see Enums.OfferCategory
+        public byte? OfferCategory { get; set; } // see Enums.OffersForYouCategory
         public byte? PlanType { get; set; }  // see Enums.PlanType
         public string BaseOfferingId { get; set; }
         public int PlanId { get; set; }
@@ -63,19 +63,19 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
         /// </summary>
         public PromoOfferInfoDTO(OfferForYou offer, ServiceLanguage language)
         {
-            if (language == ServiceLanguage.En)
+            if (language == ServiceLanguage.EN)
             {
                 this.Title = offer.NameEn;
                 this.Description = offer.Benefits;
                 // Social offers get no Validity text.
-                if(offer.MappedCategory != Enums.OfferCategory.Social)
+                if(offer.MappedCategory != Enums.OffersForYouCategory.Social)
                     this.Validity = offer.Validity == 1 ? offer.Validity.ToString() + " Day" : offer.Validity.ToString() + " Days";
             }
             else
             {
                 this.Title = offer.NameAr;
                 this.Description = offer.BenefitsAr;   
-                if(offer.MappedCategory != Enums.OfferCategory.Social)
+                if(offer.MappedCategory != Enums.OffersForYouCategory.Social)
                     this.Validity = offer.Validity.ToString() + " يوم";
             }
 
@@ -122,7 +122,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                 this.PlanId = (int)promoPlanDetails.PrimaryPlanId;
                 this.PlanType = (byte)Enums.PromoOfferType.PrimaryPlan;
 
-                if (language == ServiceLanguage.En)
+                if (language == ServiceLanguage.EN)
                 {
                     this.Title = promoPlanDetails.PrimaryPlanNameEN;
                     // "0.##" drops trailing zeros, e.g. 15.50 prints as "15.5" and 20.00 as "20".
@@ -168,7 +168,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                 this.BaseOfferingId = promoPlanDetails.SecondaryOfferingId;
                 this.PlanType = (byte)Enums.PromoOfferType.SecondaryPlan;
 
-                if (language == ServiceLanguage.En)
+                if (language == ServiceLanguage.EN)
                 {
                     this.Title = promoPlanDetails.SecondaryPlanNameEN;
                     this.Description = "Enjoy " + promoPlanDetails.DiscountPercentage.ToString("0.##") + "% discount on " + promoPlanDetails.SecondaryPlanNameEN;

@@ -1,5 +1,6 @@
 using TorroRex.Common.Extensions;
 using TorroRex.Entities.Database.Models.ArServices;
+using TorroRex.Entities.Database.Models.XMLResponses.ArServices;
 using TorroRex.Entities.Enums;
 using System;
 using System.Collections.Generic;
@@ -21,7 +22,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
         {
             // Success means the result text contains "success" in lower case; the match is
             // case-sensitive, and a null ResultDesc throws.
-            Status = response.ResultHeader.ResultDesc.Contains("success") ? Status.Success : Status.Error;
+            Status = response.ResultHeader.ResultDesc.Contains("success") ? Status.Succeeded : Status.Failed;
             // A side missing from the reply gives zero balances instead of null.
             TransferorBalanceInfo = new BalanceInfo(response.TransferBalanceResult?.Transferor?.BalanceChgInfo, settings);
             TransfereeBalanceInfo = new BalanceInfo(response.TransferBalanceResult?.Transferee?.BalanceChgInfo, settings);

@@ -56,10 +56,10 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
 
             SerialNumber = detail.SerialNumber;
             // The backend state is parsed to the backend enum, its description is then parsed to
-            // the app status, and an empty state counts as Closed.
+            // the app status, and an empty state counts as Completed.
             Status = !string.IsNullOrEmpty(detail.ProcessState)
                    ? detail.ProcessState.StringToEnum<TroubleTicketHuaweiStatus>().GetDescription().StringToEnum<TroubleTicketStatus>()
-                   : TroubleTicketStatus.Closed;
+                   : TroubleTicketStatus.Completed;
             HandleTime = detail.HandleTime?.ConvertToubleTicketDateToDateTime();
             // Feedback time is read from the ticket's extra parameters and stays null when the
             // parameter is absent.

@@ -126,8 +126,8 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             // The raw process state goes through two enum steps. It is first parsed as a
             // TroubleTicketHuaweiStatus, and that value's Description text is then parsed as a
             // TroubleTicketStatus. Renaming either enum or its descriptions breaks this mapping.
-            // An empty or null state is reported as Closed.
-            Status = !string.IsNullOrEmpty(detail.ProcessStateId) ? detail.ProcessStateId.StringToEnum<TroubleTicketHuaweiStatus>().GetDescription().StringToEnum<TroubleTicketStatus>() : TroubleTicketStatus.Closed;
+            // An empty or null state is reported as Completed.
+            Status = !string.IsNullOrEmpty(detail.ProcessStateId) ? detail.ProcessStateId.StringToEnum<TroubleTicketHuaweiStatus>().GetDescription().StringToEnum<TroubleTicketStatus>() : TroubleTicketStatus.Completed;
             // SubmitTime arrives as text in the YYYYMMDDHHmmSS format and is parsed into a
             // DateTime here.
             SubmitTime = detail.SubmitTime.ConvertToubleTicketDateToDateTime();

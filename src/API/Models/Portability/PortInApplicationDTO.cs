@@ -45,7 +45,7 @@ namespace TorroRex.Entities.API.Models.Portability
             Id = request.Id;
             MSISDN = request.MSISDN;
             // Any language other than English gets the Arabic name.
-            CurrentOperator = language.Equals(ServiceLanguage.English) ? selectedOperator.NameEN : selectedOperator.NameAR;
+            CurrentOperator = language.Equals(ServiceLanguage.EN) ? selectedOperator.NameEN : selectedOperator.NameAR;
             RequestedAt = request.RequestedAt;
             Status = request.Status;
         }

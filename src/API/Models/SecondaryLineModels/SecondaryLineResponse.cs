@@ -30,9 +30,9 @@ namespace TorroRex.Entities.API.Models.SecondaryLineModels
             NickName = secondaryLine.NickName;
             IsDefault = secondaryLine.IsDefault;
             IsPrimary = false;
-            // A number starting with '5' maps to Prepaid and any other to Postpaid; an empty
+            // A number starting with '5' maps to VoiceSim and any other to DataSim; an empty
             // number throws.
-            SimType = secondaryLine.SecondaryMSISDN[0] == '5' ? BrireroSimType.Prepaid : BrireroSimType.Postpaid;
+            SimType = secondaryLine.SecondaryMSISDN[0] == '5' ? BrireroSimType.VoiceSim : BrireroSimType.DataSim;
         }
     }
 }

@@ -1,4 +1,5 @@
 using TorroRex.Entities.Database.Models.XMLResponses.Common;
+using TorroRex.Entities.Database.Models.XMLResponses.ArServices;
 using System.Xml.Serialization;
 
 

@@ -51,8 +51,8 @@ namespace TorroRex.Entities.API.Models.Auth.Mobile
             // Only a set NationalityType other than citizen or resident counts as a visitor; a
             // null type is treated as citizen or resident and needs a phone.
             var isVisitorId = registration.NationalityType.HasValue
-                && registration.NationalityType != (byte)Enums.NationalityType.Citizen
-                && registration.NationalityType != (byte)Enums.NationalityType.Resident;
+                && registration.NationalityType != (byte)Enums.IdType.Citizen
+                && registration.NationalityType != (byte)Enums.IdType.Resident;
 
             if (string.IsNullOrWhiteSpace(registration.NationalityId))
             {

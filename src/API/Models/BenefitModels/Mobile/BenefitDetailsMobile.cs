@@ -76,7 +76,7 @@ namespace TorroRex.Entities.API.Models.BenefitModels.Mobile
             // fields.
             switch (Language)
             {
-                case ServiceLanguage.English:
+                case ServiceLanguage.EN:
                     SetToEnglishLanguage(benefit);
                     break;
 

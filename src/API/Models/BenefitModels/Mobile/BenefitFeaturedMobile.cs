@@ -19,7 +19,7 @@ namespace TorroRex.Entities.API.Models.BenefitModels.Mobile
             // Any non-English language takes the Arabic fields.
             switch (language)
             {
-                case ServiceLanguage.English:
+                case ServiceLanguage.EN:
                     SetToEnglishLanguage(view);
                     break;
 

@@ -31,7 +31,7 @@ namespace TorroRex.Entities.API.Models.BenefitModels.Mobile
             // Any language other than English falls back to the Arabic fields.
             switch (language)
             {
-                case ServiceLanguage.English:
+                case ServiceLanguage.EN:
                     SetToEnglishLanguage(view);
                     break;
 

@@ -11,14 +11,14 @@ namespace TorroRex.Entities.API.Models.BenefitModels.Mobile
         public string DeliveryAddress { get; set; }
 
         /// <summary>
-        /// Only Promo offers need an address, and an empty one throws; for every other type any
+        /// Only Tangible benefits need an address, and an empty one throws; for every other type any
         /// address sent is discarded.
         /// </summary>
         public void ValidateDeliveryAddressByType(BenefitType type)
         {
             switch (type)
             {
-                case BenefitType.Promo:
+                case BenefitType.Tangible:
                     if (string.IsNullOrWhiteSpace(DeliveryAddress))
                     {
                         throw new KSAException(KSAExceptionCode.Benefit.RegDeliveryAddressEmpty);

@@ -40,7 +40,7 @@ namespace TorroRex.Entities.API.Models.BenefitModels.Mobile
         public void SetTitle(ServiceLanguage language)
         {
             // Anything other than English takes the Arabic name.
-            Title = language == ServiceLanguage.English ? NameEN : NameAR;
+            Title = language == ServiceLanguage.EN ? NameEN : NameAR;
         }
     }
 }

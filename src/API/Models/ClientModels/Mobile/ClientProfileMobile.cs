@@ -69,13 +69,13 @@ namespace TorroRex.Entities.API.Models.ClientModels.Mobile
         /// </summary>
         public ClientProfileMobile(Client client, PrimaryPlan primaryPlan, Nationality nationality,
             string pinCodeHint, int? lastExtraSimOrderId, int? lastSimReplacmentOrderId, ServiceLanguage language,
-            SimType? simType, bool hasCommitment, CurrentLineRelationship signInType, PrimaryLineSummary primaryLineSummary, byte profileType = (byte)ProfileTypeConstant.Profile,
+            SimType? simType, bool hasCommitment, CurrentLineRelationship signInType, PrimaryLineSummary primaryLineSummary, byte profileType = (byte)Enums.Customer.ProfileType.Regular,
             bool isSuspended = false, bool isBarred = false, bool hasActivatedSim = false, bool showClientPopup = false)
         {
             Id = client.Id;
             FirstName = client.FirstName;
             LastName = client.LastName;
-            if (language == ServiceLanguage.En)
+            if (language == ServiceLanguage.EN)
             {
                 Nationality = nationality?.NameEN;
             }
@@ -99,7 +99,7 @@ namespace TorroRex.Entities.API.Models.ClientModels.Mobile
             IsProfileCompleted = !string.IsNullOrEmpty(client.Email) && !string.IsNullOrEmpty(client.Password);
             AreInterestsSelected = client.AreInterestsSelected;
             // Guest clients always get the guest profile type, whatever profileType is passed.
-            ProfileType = client.IsGuestClient() ? (byte)ProfileTypeConstant.GuestProfile : profileType;
+            ProfileType = client.IsGuestClient() ? (byte)Enums.Customer.ProfileType.Guest : profileType;
             PINCodeHint = pinCodeHint;
             // A null plan makes the lifted comparison false, so the flag is false rather than
             // null.
@@ -130,14 +130,14 @@ namespace TorroRex.Entities.API.Models.ClientModels.Mobile
               string pinCodeHint, ServiceLanguage language,  SimType? simType,
             CurrentLineRelationship signInType , PrimaryLineSummary primaryLineSummary, bool isBlueUser,
             bool? enableAds, 
-            byte profileType = (byte)ProfileTypeConstant.Profile,
+            byte profileType = (byte)Enums.Customer.ProfileType.Regular,
             bool isSuspended = false, bool isBarred = false, bool hasActivatedSim = false, int? LatestInactiveBlueJuniorOrderId = null, bool showClientPopup = false,
             int? NationalityType = (int)NationalityTypes.GCCExpatsNational)
         {
             Id = clientInfo.Id;
             FirstName = clientInfo.FirstName;
             LastName = clientInfo.LastName;
-            if (language == ServiceLanguage.En)
+            if (language == ServiceLanguage.EN)
             {
                 Nationality = clientInfo?.NationalityNameEN;
             }
@@ -149,9 +149,9 @@ namespace TorroRex.Entities.API.Models.ClientModels.Mobile
             }
 
             DateOfBirth = clientInfo.BirthDate;
-            // Active clients show the line number from DorsarioPhoneNumber; others show their
+            // Active clients show the line number from RdbPhoneNumber; others show their
             // registered PhoneNumber.
-            PhoneNumber = clientInfo.Status == ClientStatus.Active ? clientInfo.DorsarioPhoneNumber : clientInfo.PhoneNumber;
+            PhoneNumber = clientInfo.Status == ClientStatus.Active ? clientInfo.RdbPhoneNumber : clientInfo.PhoneNumber;
             Email = clientInfo.Email;
             Gender = clientInfo.Gender;
             Status = clientInfo.Status;
@@ -161,7 +161,7 @@ namespace TorroRex.Entities.API.Models.ClientModels.Mobile
             AreInterestsSelected = clientInfo.AreInterestsSelected;
             // Only Local and NonGCCExpats keep the requested profile type; every other value,
             // including null and the default GCCExpatsNational, gets the guest profile.
-            ProfileType = NationalityType == (int)NationalityTypes.Local || NationalityType == (int)NationalityTypes.NonGCCExpats ? profileType : (byte)ProfileTypeConstant.GuestProfile;
+            ProfileType = NationalityType == (int)NationalityTypes.Local || NationalityType == (int)NationalityTypes.NonGCCExpats ? profileType : (byte)Enums.Customer.ProfileType.Guest;
             PINCodeHint = pinCodeHint;
             DoesPlanHaveExtraSim = primaryPlan?.SimCount > 0;
             DoesPlanHaveBlueJunior = primaryPlan?.AllowedJuniorCount > 0;

@@ -16,7 +16,7 @@ namespace TorroRex.Entities.API.Models.ClientModels.Mobile
         /// rest comes from the arguments.
         /// </summary>
         public LightClientProfile(ClientProfileGridView clientInfo, string pinCodeHint,
-            CurrentLineRelationship signInType, bool? enableAds, byte profileType = (byte)ProfileTypeConstant.Profile)
+            CurrentLineRelationship signInType, bool? enableAds, byte profileType = (byte)Enums.Customer.ProfileType.Regular)
         {
             SignInType = signInType;
             ProfileType = profileType;

@@ -103,7 +103,7 @@ namespace TorroRex.Entities.API.Models.EtisalModels.GetAllTTByNumber
 			Channel = response.Channel;
 			CreationDateTime = response.CreationDateTime;
 
-			if (language == Enums.ServiceLanguage.English)
+			if (language == Enums.ServiceLanguage.EN)
 			{
 				RequestType = response.RequestType;
 				MainRequest = response.MainRequest;
@@ -125,7 +125,7 @@ namespace TorroRex.Entities.API.Models.EtisalModels.GetAllTTByNumber
 			// description.
 			if (isDeleteAccTT)
 			{
-				Title = language == Enums.ServiceLanguage.English ? "SIM deactivation" : "الغاء الشريحة";
+				Title = language == Enums.ServiceLanguage.EN ? "SIM deactivation" : "الغاء الشريحة";
 			}
 
         }

@@ -64,7 +64,7 @@ namespace TorroRex.Entities.API.Models.EtisalModels.GetAllTTPaths
             // The enum is stored as int, so reordering or renumbering ReportForm changes what
             // clients receive.
             this.ReportForm = (int)reportForm;
-            if (language == ServiceLanguage.English)
+            if (language == ServiceLanguage.EN)
             {
 				RequestType = response.RequestType;
 				LineType = response.LineType;

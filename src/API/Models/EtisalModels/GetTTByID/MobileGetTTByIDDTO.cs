@@ -70,7 +70,7 @@ namespace TorroRex.Entities.API.Models.EtisalModels.GetTTByID
 			MobileNumber = mobileNumber;
 			CreationDateTime = response.CreationDateTime;
 			Description = response.Description;
-			if (language == Enums.ServiceLanguage.English)
+			if (language == Enums.ServiceLanguage.EN)
 			{
 				RequestType = response.RequestType;
 				LineType = response.LineType;
@@ -94,8 +94,8 @@ namespace TorroRex.Entities.API.Models.EtisalModels.GetTTByID
 			// chosen language, overriding the values from the response.
 			if (isDeleteAccTT)
 			{
-				Title = language == Enums.ServiceLanguage.English ? "SIM deactivation" : "الغاء الشريحة";
-				Description = language == Enums.ServiceLanguage.English ? "SIM deactivation" : "الغاء الشريحة";
+				Title = language == Enums.ServiceLanguage.EN ? "SIM deactivation" : "الغاء الشريحة";
+				Description = language == Enums.ServiceLanguage.EN ? "SIM deactivation" : "الغاء الشريحة";
 			}
 		}
 	}

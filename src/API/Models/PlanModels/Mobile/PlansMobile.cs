@@ -103,7 +103,7 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
             OfferingId = plan.OfferingId;
             PlanTagId = plan.PlanTagId;
             // Any language other than English takes the Arabic text.
-            PlanTagName = language == ServiceLanguage.English ? plan.PlanTagNameEN : plan.PlanTagNameAR;
+            PlanTagName = language == ServiceLanguage.EN ? plan.PlanTagNameEN : plan.PlanTagNameAR;
             PlanType = plan.PlanType;
             IsPackage = plan.IsPackage;
             IsNew = plan.IsNew;
@@ -111,13 +111,13 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
             Price = plan.Price;
             IsActive = plan.IsActive;
             ActivationDate = plan.ActivationDate;
-            MainBenefit = language == ServiceLanguage.English ? plan.MainBenefitEN : plan.MainBenefitAR;
-            AdditionalBenefit = language == ServiceLanguage.English ? plan.AdditionalBenefitEN : plan.AdditionalBenefitAR;
-            Comment1 = language == ServiceLanguage.English ? plan.Comment1EN : plan.Comment1AR;
-            Comment2 = language == ServiceLanguage.English ? plan.Comment2EN : plan.Comment2AR;
+            MainBenefit = language == ServiceLanguage.EN ? plan.MainBenefitEN : plan.MainBenefitAR;
+            AdditionalBenefit = language == ServiceLanguage.EN ? plan.AdditionalBenefitEN : plan.AdditionalBenefitAR;
+            Comment1 = language == ServiceLanguage.EN ? plan.Comment1EN : plan.Comment1AR;
+            Comment2 = language == ServiceLanguage.EN ? plan.Comment2EN : plan.Comment2AR;
             // Sent as the localized description, while the day count above always compares the
             // English one.
-            ValidityPeriodType = language == ServiceLanguage.English ? validity?.English : validity?.Arabic;
+            ValidityPeriodType = language == ServiceLanguage.EN ? validity?.English : validity?.Arabic;
             ValidityPeriod = plan.ValidityPeriod;
             ValidityPeriodInDays = validityPeriodsInDays;
             MonthlyValidity = plan.MonthlyValidity;
@@ -149,7 +149,7 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
                 DataAmount = int.TryParse(Regex.Split(plan?.MainBenefitEN, @"\D+")[0], out int dataAmount) ? dataAmount : defaultValue;
             }
 
-            if (language == ServiceLanguage.English)
+            if (language == ServiceLanguage.EN)
             {
                 ImageUrl = plan.ImageUrlEN;
                 ImageId = plan.ImageIdEN;
@@ -193,7 +193,7 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
         /// </summary>
         private void SetPlanDetails(SecondaryPlanGridView plan, ServiceLanguage language)
         {
-            if (language == ServiceLanguage.English)
+            if (language == ServiceLanguage.EN)
             {
                 PlanDetails.Add(new PlanDetail("DataAll", plan.DataAllEN));
                 PlanDetails.Add(new PlanDetail("DataSocial", plan.DataSocialEN));

@@ -109,7 +109,7 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
             IsJuniorPlan = plan.IsJuniorPlan;
             AllowedJuniorCount = plan.AllowedJuniorCount;
             ProductCardUrl = plan.ProductCardUrl;
-            if (language == ServiceLanguage.English)
+            if (language == ServiceLanguage.EN)
             {
                 ImageUrl = plan.ImageUrlEN;
                 DisplayName = plan.DisplayNameEN;
@@ -170,7 +170,7 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
         /// </summary>
         private void SetPlanDetails(PrimaryPlan plan, ServiceLanguage language)
         {
-            if (language == ServiceLanguage.English)
+            if (language == ServiceLanguage.EN)
             {
                 PlanDetails.Add(new PlanDetail("DataAll", plan.DataAllEN));
                 PlanDetails.Add(new PlanDetail("DataSocial", plan.DataSocialEN));

@@ -38,7 +38,7 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
             // A missing expiry date counts as expired. The check uses local server time, so a date
             // equal to now is already expired.
             IsExpired = (expireDate == null || ExpiryDate <= DateTime.Now) ? true : false;
-            PrimaryPlanName = language == ServiceLanguage.English ? plan.DisplayNameEN : plan.DisplayNameAR;
+            PrimaryPlanName = language == ServiceLanguage.EN ? plan.DisplayNameEN : plan.DisplayNameAR;
             IsZeroPackage = plan.IsZeroPackage;
         }
     }

@@ -24,13 +24,13 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
         /// </summary>
         public RoamingPlansMobile(SecondaryPlanGridView plan, ServiceLanguage language) : base(plan, language)
         {
-            Country = language == ServiceLanguage.English ? plan.CountryEN : plan.CountryAR;
-            OperatorName = language == ServiceLanguage.English ? plan.OperatorNameEN : plan.OperatorNameAR;
-            Validity = language == ServiceLanguage.English ? plan.ValidityPeriodTextEN : plan.ValidityPeriodTextAR;
-            VoiceCalls = language == ServiceLanguage.English ? plan.VoiceInternationalEN : plan.VoiceInternationalAR;
-            Internet = language == ServiceLanguage.English ? plan.DataAllEN : plan.DataAllAR;
+            Country = language == ServiceLanguage.EN ? plan.CountryEN : plan.CountryAR;
+            OperatorName = language == ServiceLanguage.EN ? plan.OperatorNameEN : plan.OperatorNameAR;
+            Validity = language == ServiceLanguage.EN ? plan.ValidityPeriodTextEN : plan.ValidityPeriodTextAR;
+            VoiceCalls = language == ServiceLanguage.EN ? plan.VoiceInternationalEN : plan.VoiceInternationalAR;
+            Internet = language == ServiceLanguage.EN ? plan.DataAllEN : plan.DataAllAR;
             // The activation code shown to the app is read from the additional benefit text.
-            ActivationCode = language == ServiceLanguage.English ? plan.AdditionalBenefitEN : plan.AdditionalBenefitAR;
+            ActivationCode = language == ServiceLanguage.EN ? plan.AdditionalBenefitEN : plan.AdditionalBenefitAR;
             // Fee shown to the app includes VAT on top of the stored price, while the inherited
             // Price stays without VAT.
             SubscriptionFees = plan.Price + plan.Price.getAmountVAT();

@@ -28,7 +28,7 @@ namespace TorroRex.Entities.API.Models.RechargeDenominationModels.DTO
             Id = rechargeDenomination.Id;
             Denomination = roundedDenomination;
             // Any language other than English gets the Arabic text.
-            Validity = language.Equals(ServiceLanguage.English) ? rechargeDenomination.ValidityEN : rechargeDenomination.ValidityAR;
+            Validity = language.Equals(ServiceLanguage.EN) ? rechargeDenomination.ValidityEN : rechargeDenomination.ValidityAR;
             // Benefit is the rounded amount with its fraction dropped, not rounded again: 12.75
             // gives "12", and -3.5 gives "-3".
             Benefit = decimal.ToInt64(roundedDenomination).ToString();

@@ -1,0 +1,6 @@
+namespace TorroRex.Entities.API.Models.DToneModels
+{
+    public class Promotion
+    {
+    }
+}

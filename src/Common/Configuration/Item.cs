@@ -1,0 +1,9 @@
+namespace TorroRex.Common.Configuration
+{
+    /// <summary>
+    /// One entry of a popup list (JuniorPopupRspDto).
+    /// </summary>
+    public class Item
+    {
+    }
+}

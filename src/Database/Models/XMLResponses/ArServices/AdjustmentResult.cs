@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace TorroRex.Entities.Database.Models.XMLResponses.ArServices
+{
+    /// <summary>
+    /// The element itself is unqualified (see AdjustmentResultMsg); its children are in the
+    /// arservices namespace.
+    /// </summary>
+    [XmlRoot(Namespace = "http://www.huawei.com/bme/cbsinterface/arservices")]
+    public class AdjustmentResult
+    {
+        public string AcctKey;
+
+        public FreeUnitAdjustmentInfo FreeUnitAdjustmentInfo;
+    }
+}
