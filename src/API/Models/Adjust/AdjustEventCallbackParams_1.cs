@@ -40,11 +40,7 @@ namespace TorroRex.Entities.API.Models.Adjust
 
     public class AdjustEventDeepLinkingCallbackParams : AdjustEventCallbackParams
     {
-        /// <summary>
-        /// Page and Url both map to "deeplink_url"; Newtonsoft rejects a duplicate member name when
-        /// it serializes this type.
-        /// </summary>
-        [JsonProperty("deeplink_url")]
+        [JsonProperty("deeplink_page")]
         public string Page { get; set; }
 
 

@@ -52,6 +52,7 @@ namespace TorroRex.Entities.API.Models.Adjust
             object callbackParams = null
         )
         {
+            DeviceType = deviceType;
             AdjustEvent = adjustEvent;
             // The purchase and uniqueness flags come from attributes on the enum member. Any new
             // AdjustEvent value needs both attributes for these reads to work.
@@ -178,7 +179,8 @@ namespace TorroRex.Entities.API.Models.Adjust
             callbackParams = callbackParams ?? new AdjustEventCallbackParams();
             callbackParams.UserId = ClientId.ToString();
             callbackParams.PhoneNumber = PhoneNumber;
-            // This runs inside the base constructor, before any subclass body sets PaymentMethod.
+            // This runs inside the base constructor, before any subclass body sets PaymentMethod;
+            // a subclass that sets it puts it into the callback params itself.
             callbackParams.PaymentMethod = PaymentMethod.ToString();
             callbackParams.PlanType = PlanType.ToString();
             // A missing Value is sent as 0, and a missing IsESim is sent as "regular".

@@ -40,8 +40,9 @@ namespace TorroRex.Entities.API.Models.Adjust
         {
             RechargeType = rechargeType;
             RechargeParty = rechargeParty;
-            // Set after the base has already built the callback params.
+            // Set after the base has already built the callback params, so it is copied there too.
             PaymentMethod = paymentMethod;
+            ((AdjustEventCallbackParams)CallbackParams).PaymentMethod = paymentMethod.ToString();
         }
 
         /// <summary>

@@ -125,7 +125,6 @@ namespace TorroRex.Entities.API.Models.Adjust
             {
                 case DeviceType.Android:
                     GPSADID = deviceIdentifier;
-                    GPSADID = deviceId;
                     ADID = deviceId;
                     break;
                 // Huawei uses OAID for the advertising id and android_id for the device id.

@@ -20,11 +20,11 @@ namespace TorroRex.Entities.API.Models.DToneModels
 
         public TransactionResponseDto(TransactionResponse response)
         {
-            // When the wholesale amount is a plain number, the fee is not added. When it is a
-            // range, the fee is added to max.
+            // The fee is added to the wholesale amount when it is a plain number, and to max when
+            // it is a range.
             if (double.TryParse(response.prices.wholesale.amount.ToString(), out double price))
             {
-                Price = price;
+                Price = price + response.prices.wholesale.fee;
             }
             else
             {

@@ -6,7 +6,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
     using TorroRex.Entities.Database.Models;
     using TorroRex.Entities.Database.Models.AccountServices;
     using TorroRex.Entities.Enums;
-        using System.Collections.Generic;
+    using System.Collections.Generic;
     using System.Linq;
 
     /// <summary>

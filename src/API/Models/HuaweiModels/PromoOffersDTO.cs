@@ -108,6 +108,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             {
                 // Price is the primary plan price with the promo discount applied.
                 this.Price = promoPlanDetails.PrimaryPlanPrice.ApplyDiscount(promoPlanDetails.DiscountPercentage);
+                this.OriginalPrice = promoPlanDetails.PrimaryPlanPrice;
                 // Only a match with the caller's current offering marks this as the current plan
                 // and exposes its supplementary offering id.
                 if (currentOfferingId != null && currentOfferingId == promoPlanDetails.PrimaryOfferingId)
@@ -163,6 +164,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                 // Secondary plans follow the same price, validity and benefit rules as the primary
                 // branch.
                 this.Price = promoPlanDetails.SecondaryPlanPrice.ApplyDiscount(promoPlanDetails.DiscountPercentage);
+                this.OriginalPrice = promoPlanDetails.SecondaryPlanPrice;
                 this.PlanId = (int)promoPlanDetails.SecondaryPlanId;
                 this.OfferingId = promoPlanDetails.SecondaryOfferingId;
                 this.BaseOfferingId = promoPlanDetails.SecondaryOfferingId;

@@ -27,8 +27,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             // only when it is zero.
             CreditLimit = purchasedPrimaryPlan.CreditLimit != 0 ? purchasedPrimaryPlan.CreditLimit : (response.Account.AcctCreditAmt?.TotalCreditAmt.ConvertHuaweiPrice(settings[SettingsType.DivisionSAR]) ?? 0);
             UsedBalance = unBilledAmount.ConvertHuaweiPrice(settings[SettingsType.DivisionSAR]); ;
-            // AvailableBalance is taken from TotalUsageAmt, not from the remaining amount.
-            AvailableBalance = response.Account.AcctCreditAmt?.TotalUsageAmt.ConvertHuaweiPrice(settings[SettingsType.DivisionSAR]) ?? 0;
+            AvailableBalance = response.Account.AcctCreditAmt?.TotalRemainAmt.ConvertHuaweiPrice(settings[SettingsType.DivisionSAR]) ?? 0;
             PrimayPlanId = primaryPlanId; 
             PrimayPlanName = primayPlanName;
             // The billing date string is converted to a Unix timestamp.

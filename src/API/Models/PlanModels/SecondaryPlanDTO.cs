@@ -139,12 +139,13 @@ namespace TorroRex.Entities.API.Models.PlanModels
             TariffInformationAR = plan.TariffInformationAR;
             RoamingCountriesAR = plan.RoamingCountriesAR;
             RoamingCountriesEN = plan.RoamingCountriesEN;
-            // The EN and AR AutoPayment values are assigned crosswise from the entity, so each
-            // property receives the other language's value.
-            AutoPaymentEN = plan.AutoPaymentAR;
-            AutoPaymentAR = plan.AutoPaymentEN;
-            // The copy never sets PaymentType, WithRouter, RouterImageId, RouterImageUrl or
-            // RouterSpecification, so those keep their defaults.
+            AutoPaymentEN = plan.AutoPaymentEN;
+            AutoPaymentAR = plan.AutoPaymentAR;
+            PaymentType = plan.PaymentType.GetValueOrDefault();
+            WithRouter = plan.WithRouter;
+            RouterImageId = plan.RouterImageId;
+            RouterImageUrl = plan.RouterImageUrl;
+            RouterSpecification = plan.RouterSpecification;
             IsGCCPlan = plan.IsGCCPlan;
             ProductCardUrl = plan.ProductCardUrl;
             OptInCode = plan.OptInCode;

@@ -24,9 +24,8 @@ namespace TorroRex.Entities.API.Models.Prireno
             {
                 return _phone;
             }
-            // Stores the number with a 966 prefix, for example "0501234567" becomes
-            // "9660501234567" and "+966501234567" becomes "966501234567". The "966" check comes
-            // first, and a leading zero is not removed.
+            // Stores the number with a 966 prefix, for example "0501234567" and "+966501234567"
+            // both become "966501234567". The "966" check comes first, and a leading zero is removed.
             set
             {
                 // A null or empty value is stored as given, without a prefix.
@@ -41,7 +40,7 @@ namespace TorroRex.Entities.API.Models.Prireno
                     {
                         temp = temp.Substring(4);
                     }
-                    _phone = "966" + temp;
+                    _phone = "966" + temp.TrimStart('0');
                 }
                 else
                 {

@@ -58,13 +58,9 @@ namespace TorroRex.Entities.API.Models.StoreModels
         [XlsFormat(header: "Arabic name", order: 3)]
         public string ArabicName { get;}
 
-        /// <summary>
-        /// Latitude and Longitude share order 25, so their relative order depends on how the
-        /// exporter breaks ties.
-        /// </summary>
-        [XlsFormat(header: "Latitude", order: 25)]
+        [XlsFormat(header: "Latitude", order: 4)]
         public string Latitude { get; }
-        [XlsFormat(header: "Longitude", order: 25)]
+        [XlsFormat(header: "Longitude", order: 5)]
         public string Longitude { get; }
 
         [XlsFormat(header: "English country",order: 6)]

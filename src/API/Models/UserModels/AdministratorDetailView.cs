@@ -61,9 +61,9 @@ namespace TorroRex.Entities.API.Models.UserModels
 
         public void CleanDetails()
         {
-            FirstName.StripNonAlphaNumeric();
-            LastName.StripNonAlphaNumeric();
-            PhoneNumber.StripNonNumeric();
+            FirstName = FirstName.StripNonAlphaNumeric();
+            LastName = LastName.StripNonAlphaNumeric();
+            PhoneNumber = PhoneNumber.StripNonNumeric();
         }
     }
 }

@@ -70,8 +70,9 @@ namespace TorroRex.Entities.API.Models.OTOModels.DTO
             // An ExtraSimId of 0 marks a row without an extra SIM, so any non-zero id sets the
             // flag.
             HasExtraDataSim = orders.Count(x => x.ExtraSimId != 0) > 0;
-            // Every row adds one SimDTO, so a row with no extra SIM still contributes an entry.
-            SimList.AddRange(orders.Select(x => new SimDTO(x)));
+            // The order's own SIM comes first, then one entry per row that has an extra SIM.
+            SimList.Add(new SimDTO(orders.FirstOrDefault(), true));
+            SimList.AddRange(orders.Where(x => x.ExtraSimId != 0).Select(x => new SimDTO(x)));
         }
 
         /// <summary>
