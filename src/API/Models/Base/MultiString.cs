@@ -8,10 +8,6 @@ namespace TorroRex.Entities.API.Models.Base
         public string English { get; set; }
         public string Arabic { get; set; }
 
-        public MultiString()
-        {
-        }
-
         public MultiString(string english, string arabic)
         {
             English = english;
