@@ -68,8 +68,8 @@ namespace TorroRex.Entities.Migrations
             Execute.Sql(SqlViewHelper.DropView("ClientInterestsView"));
             Execute.Sql(SqlViewHelper.DropView("InterestGridView"));
             Delete.Table("Attachment");
-            Delete.ForeignKey("FK_ClientInterest_Interest");
-            Delete.ForeignKey("FK_ClientInterest_Client");
+            Delete.ForeignKey("FK_ClientInterest_Interest").OnTable("ClientInterest");
+            Delete.ForeignKey("FK_ClientInterest_Client").OnTable("ClientInterest");
             Delete.Table("ClientInterest");
 
             Delete.Table("Interest");

@@ -68,15 +68,15 @@ namespace TorroRex.Entities.Migrations
         }
 
         /// <summary>
-        /// Reverses Up by dropping both tables and their foreign keys.
+        /// Reverses Up by dropping both foreign keys, then both tables.
         /// </summary>
         public override void Down()
         {
+            Delete.ForeignKey("FK_TransactionHistory_Client").OnTable("TransactionHistory");
+            Delete.ForeignKey("FK_PurchasedItem_TransactionHistory").OnTable("ItemPurchased");
+
             Delete.Table("TransactionHistory");
             Delete.Table("ItemPurchased");
-
-            Delete.ForeignKey("FK_TransactionHistory_Client");
-            Delete.ForeignKey("FK_PurchasedItem_TransactionHistory");
         }
     }
 }

@@ -37,7 +37,7 @@ namespace TorroRex.Entities.Migrations
             // The table is dropped before its foreign key is deleted. The key goes away with the
             // table, so the second call finds nothing to remove.
             Delete.Table("InternationalTransfer");
-            Delete.ForeignKey("FK_InternationalTransfer_Client");
+            Delete.ForeignKey("FK_InternationalTransfer_Client").OnTable("InternationalTransfer");
         }
     }
 }

@@ -30,7 +30,7 @@ namespace TorroRex.Entities.Migrations
         public override void Down()
         {
             Delete.Table("ClientDeviceDetails");
-            Delete.ForeignKey("FK_ClientDeviceDetails_Client");
+            Delete.ForeignKey("FK_ClientDeviceDetails_Client").OnTable("ClientDeviceDetails");
         }
     }
 }

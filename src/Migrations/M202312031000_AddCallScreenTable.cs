@@ -45,14 +45,14 @@ namespace TorroRex.Entities.Migrations
         }
         /// <summary>
         /// Reverses both tables and their foreign keys; CallScreenDetails references CallScreen, so
-        /// the deletion order matters.
+        /// the foreign keys are dropped before the tables.
         /// </summary>
         public override void Down()
         {
+            Delete.ForeignKey("FK_CallScreen_Client").OnTable("CallScreen");
+            Delete.ForeignKey("FK_CallScreenDetails_CallScreen").OnTable("CallScreenDetails");
             Delete.Table("CallScreen");
-            Delete.ForeignKey("FK_CallScreen_Client");
             Delete.Table("CallScreenDetails");
-            Delete.ForeignKey("FK_CallScreenDetails_CallScreen");
         }
     }
 }

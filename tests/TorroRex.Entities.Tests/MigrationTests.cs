@@ -43,12 +43,13 @@ namespace TorroRex.Entities.Tests
         public void Rollback_to_a_version_undoes_only_the_migrations_after_it()
         {
             Script(0, runner => runner.MigrateUp());
-            string script = Script(long.MaxValue, runner => runner.MigrateDown(202312031000));
+            string script = Script(long.MaxValue, runner => runner.MigrateDown(202205091231));
 
             Assert.Contains("DROP TABLE [dbo].[Promotion]", script);
-            Assert.Contains("DELETE FROM [dbo].[VersionInfo] WHERE [Version] = 202312051553", script);
-            Assert.DoesNotContain("DROP TABLE [dbo].[CallScreen]", script);
-            Assert.DoesNotContain("WHERE [Version] = 202312031000", script);
+            Assert.Contains("DELETE FROM [dbo].[VersionInfo] WHERE [Version] = 202205091252", script);
+            Assert.DoesNotContain("WHERE [Version] = 202205091231", script);
+            int keyDrop = script.IndexOf("ALTER TABLE [dbo].[CallScreen] DROP CONSTRAINT [FK_CallScreen_Client]");
+            Assert.InRange(keyDrop, 0, script.IndexOf("DROP TABLE [dbo].[CallScreen]"));
         }
 
         /// <summary>
