@@ -72,6 +72,12 @@ namespace TorroRex.Entities.Tests
             Assert.Equal(9, root.GetProperty("person").GetProperty("exceptionflag").GetInt32());
             Assert.Equal("1098765432", root.GetProperty("person").GetProperty("iamToken").GetString());
             Assert.Equal(6, root.GetProperty("operator").GetProperty("sourceType").GetInt32());
+
+            // A new SIM request leaves subscriptionType and isDefault out of the JSON.
+            var newSim = new QueryNewSimModel { MSISDN = model.MSISDN, IAMToken = model.IAMToken, SimList = model.SimList }
+                .MapQueryNewSIM(client, Saudi, Config, SimType.Regular, "TCN-5");
+            var mobile = JsonDocument.Parse(JsonSerializer.Serialize(newSim)).RootElement.GetProperty("mobileNumber");
+            Assert.False(mobile.TryGetProperty("subscriptionType", out _) || mobile.TryGetProperty("isDefault", out _));
         }
 
         [Fact]

@@ -24,6 +24,7 @@ namespace TorroRex.Entities.Tests
             Assert.Equal(1700000000L, (long)JObject.Parse(json)["ExpirationDate"]);
             Assert.Equal(DateTimeKind.Utc, read.ExpirationDate.Value.Kind);
             Assert.Equal(token.ExpirationDate, read.ExpirationDate);
+            Assert.Null(JsonConvert.DeserializeObject<PasswordResetToken>(JsonConvert.SerializeObject(new PasswordResetToken())).ExpirationDate);
         }
     }
 }

@@ -1,3 +1,5 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using TorroRex.Entities.API.Models.PlanModels;
 using TorroRex.Entities.API.Models.PlanModels.Categories;
 using TorroRex.Entities.API.Models.PlanModels.Mobile;
@@ -115,6 +117,7 @@ namespace TorroRex.Entities.Tests
 
             Assert.Equal(expired, detail.IsExpired);
             Assert.Equal("فليكس", detail.PrimaryPlanName);
+            Assert.Equal(expiry == null ? JTokenType.Null : JTokenType.Integer, JObject.Parse(JsonConvert.SerializeObject(detail))["ExpiryDate"].Type);
         }
 
         [Fact]

@@ -71,6 +71,7 @@ namespace TorroRex.Entities.Tests
             Assert.Equal(new[] { "BLUE SIM", "Data Sim", "Data Sim" }, items.Select(i => (string)i["name"]));
             Assert.Equal(new[] { "SKU-SIM", "DSIM", "DSIM" }, items.Select(i => (string)i["sku"]));
             Assert.Equal(2, (int)items[0]["quantity"]);
+            Assert.Equal(1, JsonConvert.DeserializeObject<PlaceDeliveryOrderRequest>("{\"BoughtItem\":{\"Price\":25.0}}").BoughtItem.Quantity);
             var customer = json["customer"];
             Assert.Equal("Sara Ali", (string)customer["name"]);
             Assert.Equal("sara@work.sa", (string)customer["email"]);

@@ -172,6 +172,7 @@ namespace TorroRex.Entities.Tests
                 (stored.EventToken, stored.ClientId, stored.AdjustEventType, stored.ResponseStatus, stored.CallbackParams));
             Assert.Equal(new DateTime(2023, 11, 14, 22, 13, 20, 500, DateTimeKind.Utc), stored.CreatedAt);
             Assert.Equal(("idfv-9", DeviceIdentifierType.DeviceId), (stored.DeviceIdentifier, stored.DeviceIdentifierType));
+            Assert.False(new AdjustEventDto(stored).IsPurchase);
 
             request.DeviceId = " ";
             stored = new AdjustEventRow(AdjustEventModel.CreateAdjustEventModel(request));

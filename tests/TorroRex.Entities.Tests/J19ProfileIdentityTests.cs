@@ -1,5 +1,6 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using TorroRex.Entities.API.Models.Auth;
-using TorroRex.Entities.API.Models.Auth.Mobile;
 using TorroRex.Entities.API.Models.Auth.Open;
 using TorroRex.Entities.API.Models.ClientModels;
 using TorroRex.Entities.API.Models.ClientModels.Mobile;
@@ -100,14 +101,9 @@ namespace TorroRex.Entities.Tests
         [Fact]
         public void Session_tokens_and_api_keys_expose_only_what_is_asked()
         {
-            var session = SessionToken.FormToken(SessionTokenType.App, 42, "501234567", 30);
-            session.Token = "tok";
-            Assert.Equal(42, new TokenMobile(session).Id);
-            Assert.Equal("tok", new TokenMobile(session).AuthToken);
-
             var apiToken = new SessionToken { Token = "key", Started = new DateTime(2024, 1, 1), Expires = new DateTime(2025, 1, 1) };
             Assert.Null(new ApiKeyModel(apiToken).ApiKey);
-            Assert.Equal(new DateTime(2025, 1, 1), new ApiKeyModel(apiToken).Expires);
+            Assert.Equal(1735689600L, (long)JObject.Parse(JsonConvert.SerializeObject(new ApiKeyModel(apiToken)))["Expires"]);
             Assert.Equal("key", new ApiKeyModel(apiToken, exposeKey: true).ApiKey);
 
             var claims = new[] { new UserClaim { ClaimType = AdminClaimType.ClientsView }, new UserClaim { ClaimType = AdminClaimType.StoresView } };

@@ -39,8 +39,8 @@ namespace TorroRex.Entities.API.Models.Adjust
             AdjustEvent = adjustEvent.AdjustEventType;
             EventToken = adjustEvent.EventToken;
             // The purchase flag comes from an attribute on the enum member rather than from the
-            // stored row.
-            IsPurchase = adjustEvent.AdjustEventType.GetCustomAttributes<EventPurchaseAttribute>().isPurchased;
+            // stored row; a member without it (CallbackEvent) is not a purchase.
+            IsPurchase = adjustEvent.AdjustEventType.GetCustomAttributes<EventPurchaseAttribute>()?.isPurchased ?? false;
             PaymentType = adjustEvent.PaymentType;
             // The null check is required because GetMsisdnType dereferences the number.
             IsData = adjustEvent.PhoneNumber != null && GetMsisdnType(adjustEvent.PhoneNumber) == IndividualServiceMsisdnType.Data;

@@ -3,7 +3,7 @@ using TorroRex.Entities.Database.Models;
 using System;
 using NJsonSchema;
 using NJsonSchema.Annotations;
-using System.Text.Json.Serialization;
+using Newtonsoft.Json;
 using System.Text.Json;
 
 namespace TorroRex.Entities.API.Models.Auth.Open
@@ -31,8 +31,7 @@ namespace TorroRex.Entities.API.Models.Auth.Open
         public string ApiKey { get; set; }
 
         /// <summary>
-        /// These attributes come from System.Text.Json.Serialization, so the converter applies
-        /// under System.Text.Json.
+        /// These attributes come from Newtonsoft.Json, so the dates go out as Unix seconds.
         /// </summary>
         [JsonConverter(typeof(DateTimeJsonConverter))]
         [JsonSchema(JsonObjectType.Integer)]

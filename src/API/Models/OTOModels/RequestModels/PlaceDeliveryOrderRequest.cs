@@ -23,6 +23,10 @@ namespace TorroRex.Entities.API.Models.OTOModels.RequestModels
         [IgnoreDataMember]
         public int Quantity { get; set; } = 1;
 
+        public PurchasedItem()
+        {
+        }
+
         public PurchasedItem(decimal price, int quantity)
         {
             Price = price;

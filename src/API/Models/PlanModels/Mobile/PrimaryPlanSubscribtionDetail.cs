@@ -2,7 +2,7 @@ using TorroRex.Entities.Converters;
 using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Enums;
 using System;
-using System.Text.Json.Serialization;
+using Newtonsoft.Json;
 
 namespace TorroRex.Entities.API.Models.PlanModels.Mobile
 {

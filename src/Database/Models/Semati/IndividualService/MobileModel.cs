@@ -9,12 +9,14 @@ namespace TorroRex.Entities.Database.Models.Semati.IndividualService
         public string Msisdn { get; set; }
 
         [JsonPropertyName("subscriptionType")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public int? SubscriptionType { get; set; }
 
         [JsonPropertyName("simList")]
         public IList<SimModel> SimList { get; set; }
 
         [JsonPropertyName("isDefault")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public bool? IsDefault { get; set; }
 
         [JsonPropertyName("oldOwnerId")]
