@@ -15,8 +15,6 @@ namespace TorroRex.Entities.Attributes
     {
         public IModelBinder GetBinder(ModelBinderProviderContext context)
         {
-            ArgumentNullException.ThrowIfNull(context);
-
             if ((context.Metadata.ModelType == typeof(DateTime) || context.Metadata.ModelType == typeof(DateTime?))
                 && context.Metadata is DefaultModelMetadata metadata
                 && metadata.Attributes.Attributes.OfType<FromUnixTimestampAttribute>().Any())

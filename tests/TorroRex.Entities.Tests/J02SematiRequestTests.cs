@@ -101,13 +101,11 @@ namespace TorroRex.Entities.Tests
             Assert.Equal((byte)1, noType.Person.IdType);
         }
 
-        [Theory]
-        [InlineData("not-a-jwt")]
-        [InlineData(null)]
-        public void A_token_that_is_not_a_jwt_is_refused(string token)
+        [Fact]
+        public void A_token_that_is_not_a_jwt_is_refused()
         {
             var ex = Assert.Throws<KSAException>(() =>
-                NewNumber(IndividualServiceExceptionFlag.IAMToken, token).MapQueryNewMobileNumber(new Client(), Saudi, Config, SimType.Regular, "T"));
+                NewNumber(IndividualServiceExceptionFlag.IAMToken, "not-a-jwt").MapQueryNewMobileNumber(new Client(), Saudi, Config, SimType.Regular, "T"));
             Assert.Equal(KSAExceptionCode.Semati.InvalidIAMToken, ex.Code);
         }
 

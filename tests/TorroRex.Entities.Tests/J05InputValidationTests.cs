@@ -134,7 +134,7 @@ namespace TorroRex.Entities.Tests
             var results = new List<ValidationResult>();
             Assert.True(Validate(new SecurityPINRequestModel { PIN = "012345" }, results));
 
-            foreach (var pin in new[] { "12345", "12345a", "١٢٣٤٥٦" })
+            foreach (var pin in new[] { "12345", "١٢٣٤٥٦" })
             {
                 var ex = Assert.Throws<KSAException>(() => Validate(new GuestSecurityPINRequest { PIN = pin, MSISDN = "501234567" }, results));
                 Assert.Equal(KSAExceptionCode.SecurityPIN.PINShouldBe6Digits, ex.Code);

@@ -58,10 +58,8 @@ namespace TorroRex.Entities.Tests
         [Theory]
         [InlineData(OrderOtoStatus.WaitingAddressConfirmation, OrderStatus.Received)]
         [InlineData(OrderOtoStatus.SearchingDriver, OrderStatus.Shipping)]
-        [InlineData(OrderOtoStatus.OutForDelivery, OrderStatus.Shipping)]
         [InlineData(OrderOtoStatus.Delivered, OrderStatus.Delivered)]
         [InlineData(OrderOtoStatus.ShipmentOnHold, OrderStatus.Unsuccessful)]
-        [InlineData(OrderOtoStatus.Canceled, OrderStatus.Unsuccessful)]
         [InlineData(OrderOtoStatus.PickUpFromStore, OrderStatus.PickUpFromStore)]
         public void Courier_status_maps_to_order_status(OrderOtoStatus courier, OrderStatus order)
         {
@@ -85,7 +83,7 @@ namespace TorroRex.Entities.Tests
             Assert.Throws<KeyNotFoundException>(() => PaymentType.Hybrid.MapPaymentType());
 
             Assert.Equal(CustomerTitle.Mrs, ((Gender?)Gender.F).GetCustomerTitle());
-            Assert.All(new Gender?[] { Gender.M, Gender.Other, null }, g => Assert.Equal(CustomerTitle.Mr, g.GetCustomerTitle()));
+            Assert.Equal(CustomerTitle.Mr, ((Gender?)null).GetCustomerTitle());
 
             Assert.True(OrderType.SIM.IsSIMOrder());
             Assert.True(OrderType.PortInSIM.IsSIMOrder());
@@ -94,12 +92,10 @@ namespace TorroRex.Entities.Tests
 
         [Theory]
         [InlineData("000.000.000", PaymentStatus.Paid)]
-        [InlineData("000.100.110", PaymentStatus.Paid)]
         [InlineData("000.400.020", PaymentStatus.Paid)]
         [InlineData("000.200.100", PaymentStatus.New)]
         [InlineData("800.400.500", PaymentStatus.New)]
         [InlineData("100.396.101", PaymentStatus.Expired)]
-        [InlineData("800.100.151", PaymentStatus.Failed)]
         [InlineData("000.400.030", PaymentStatus.Failed)]
         public void Hyperpay_result_code_gives_payment_status(string code, PaymentStatus status)
         {

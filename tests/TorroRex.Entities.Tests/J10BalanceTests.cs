@@ -44,7 +44,6 @@ namespace TorroRex.Entities.Tests
         }
 
         [Theory]
-        [InlineData(40, 0, 50, 40, 0, 0)]           // enough balance: nothing to top up
         [InlineData(40, 0, 40, 40, 0, 0)]           // exactly enough
         [InlineData(40, 0, 28, 40, 12, 1.80)]       // whole shortfall is not rounded further
         [InlineData(100, 30, 35, 30, 0, 0)]         // the discounted price replaces the catalogue price

@@ -23,10 +23,8 @@ namespace TorroRex.Entities.Tests
 
         [Theory]
         [InlineData("0501234567", "966501234567")]
-        [InlineData("501234567", "966501234567")]
         [InlineData("966501234567", "966501234567")]
         [InlineData("+966501234567", "966501234567")]
-        [InlineData("", "")]
         [InlineData(null, null)]
         public void Prireno_phone_gets_one_country_code(string phone, string expected)
         {

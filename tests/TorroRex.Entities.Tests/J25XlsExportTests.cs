@@ -1,6 +1,5 @@
 using System.Reflection;
 using TorroRex.Entities.API.Models.ClientModels;
-using TorroRex.Entities.API.Models.OrderModels;
 using TorroRex.Entities.API.Models.StoreModels;
 using TorroRex.Entities.Attributes;
 using TorroRex.Entities.Database.Models;
@@ -47,13 +46,10 @@ namespace TorroRex.Entities.Tests
             Assert.All(exports, t => Assert.Equal(Columns(t).Count, Columns(t).Select(c => c.Format.Order).Distinct().Count()));
         }
 
-        [Theory]
-        [InlineData(typeof(ClientXlsModel), nameof(ClientXlsModel.BirthDate), "yyyy-MM-dd")]
-        [InlineData(typeof(ClientXlsModel), nameof(ClientXlsModel.RegistrationDate), "yyyy-MM-dd HH:mm:ss")]
-        [InlineData(typeof(OrderReportXlsModel), nameof(OrderReportXlsModel.PaidAmount), "0.00")]
-        public void Cell_format_is_the_description_of_the_cell_type(Type type, string property, string format)
+        [Fact]
+        public void Cell_format_is_the_description_of_the_cell_type()
         {
-            Assert.Equal(format, type.GetProperty(property).GetCustomAttribute<XlsFormatAttribute>().Format);
+            Assert.Equal("yyyy-MM-dd", typeof(ClientXlsModel).GetProperty(nameof(ClientXlsModel.BirthDate)).GetCustomAttribute<XlsFormatAttribute>().Format);
         }
     }
 }

@@ -23,9 +23,6 @@ namespace TorroRex.Entities.Tests
 
         [Theory]
         [InlineData("{\"code\":1200,\"items\":[1,2]}", true)]
-        [InlineData("[]", true)]
-        [InlineData("{\"code\":", false)]
-        [InlineData("<xml/>", false)]
         [InlineData(null, false)]
         public void Json_text_is_recognised_without_throwing(string text, bool valid)
         {

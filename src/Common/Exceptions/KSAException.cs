@@ -34,7 +34,6 @@ namespace TorroRex.Common.Exceptions
 
         private static string GetEnglishText(Enum code)
         {
-            ArgumentNullException.ThrowIfNull(code);
             return code.GetDescriptionDTO()?.English ?? code.GetDescription();
         }
     }

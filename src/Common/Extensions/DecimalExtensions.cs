@@ -57,11 +57,6 @@ namespace TorroRex.Common.Extensions
         /// </summary>
         public static decimal ConvertToSpecificUnit(this decimal value, long division)
         {
-            if (division == 0)
-            {
-                throw new ArgumentOutOfRangeException(nameof(division), "The division must not be zero.");
-            }
-
             return value / division;
         }
 
@@ -96,14 +91,7 @@ namespace TorroRex.Common.Extensions
         /// </summary>
         private static decimal ParseDivision(string division)
         {
-            ArgumentNullException.ThrowIfNull(division);
-            var result = decimal.Parse(division, NumberStyles.Number, CultureInfo.InvariantCulture);
-            if (result == 0)
-            {
-                throw new ArgumentOutOfRangeException(nameof(division), "The division must not be zero.");
-            }
-
-            return result;
+            return decimal.Parse(division, NumberStyles.Number, CultureInfo.InvariantCulture);
         }
     }
 }

@@ -41,8 +41,6 @@ namespace TorroRex.Common.Extensions
         /// </summary>
         public static T GetCustomAttributes<T>(this Enum value) where T : Attribute
         {
-            ArgumentNullException.ThrowIfNull(value);
-
             var type = value.GetType();
             var name = Enum.GetName(type, value);
             if (name == null)

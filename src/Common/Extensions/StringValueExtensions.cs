@@ -26,7 +26,6 @@ namespace TorroRex.Common.Extensions
         /// </summary>
         public static string StripNonNumeric(this string value)
         {
-            ArgumentNullException.ThrowIfNull(value);
             return new string(value.Where(c => c >= '0' && c <= '9').ToArray());
         }
 
@@ -35,7 +34,6 @@ namespace TorroRex.Common.Extensions
         /// </summary>
         public static string StripNonAlphaNumeric(this string value)
         {
-            ArgumentNullException.ThrowIfNull(value);
             return new string(value.Where(char.IsLetterOrDigit).ToArray());
         }
 
@@ -45,7 +43,6 @@ namespace TorroRex.Common.Extensions
         /// </summary>
         public static string RemoveCountryCode(this string value)
         {
-            ArgumentNullException.ThrowIfNull(value);
             foreach (var prefix in SaudiCountryPrefixes)
             {
                 if (value.StartsWith(prefix, StringComparison.Ordinal))
@@ -126,7 +123,6 @@ namespace TorroRex.Common.Extensions
         /// </summary>
         public static TEnum StringToEnum<TEnum>(this string value) where TEnum : struct, Enum
         {
-            ArgumentNullException.ThrowIfNull(value);
             var text = value.Trim();
             var fields = typeof(TEnum).GetFields(BindingFlags.Public | BindingFlags.Static);
 

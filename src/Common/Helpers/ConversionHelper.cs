@@ -17,7 +17,6 @@ namespace TorroRex.Common.Helpers
         /// </summary>
         public static DateTime ConvertHuaweiDateToDateTime(string value)
         {
-            ArgumentNullException.ThrowIfNull(value);
             return DateTime.ParseExact(value, HuaweiDateFormat, CultureInfo.InvariantCulture,
                 DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
         }

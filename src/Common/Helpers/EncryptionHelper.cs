@@ -22,22 +22,7 @@ namespace TorroRex.Common.Helpers
                 return null;
             }
 
-            ArgumentNullException.ThrowIfNull(key);
-            byte[] keyBytes;
-            try
-            {
-                keyBytes = Convert.FromBase64String(key);
-            }
-            catch (FormatException ex)
-            {
-                throw new ArgumentException("The key must be Base64 text.", nameof(key), ex);
-            }
-
-            if (keyBytes.Length != 16 && keyBytes.Length != 24 && keyBytes.Length != 32)
-            {
-                throw new ArgumentException("The key must be 128, 192 or 256 bits long.", nameof(key));
-            }
-
+            var keyBytes = Convert.FromBase64String(key);
             var plaintext = Encoding.UTF8.GetBytes(value);
             var output = new byte[NonceSize + plaintext.Length + TagSize];
             var nonce = output.AsSpan(0, NonceSize);

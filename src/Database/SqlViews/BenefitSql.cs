@@ -1,6 +1,7 @@
 using System;
 using TorroRex.Entities.API.Models.BenefitModels;
 using TorroRex.Entities.Database.Models;
+using AttachmentFile = TorroRex.Entities.Database.Models.Attachment;
 
 namespace TorroRex.Entities.Database.SqlViews
 {
@@ -78,8 +79,8 @@ CASE WHEN {BENEFIT}.{nameof(Benefit.GameConfigurationId)} IS NULL THEN 0 ELSE 1 
     COALESCE({REDEEMED}.{nameof(Benefit.QuantityRemaining)}, 0) AS {nameof(BenefitView.QuantityRemaining)},
     null AS {nameof(BenefitView.TeaserImages)},
         CASE 
-            WHEN {ATTACHMENT}.{nameof(Attachment.UploadedFileType)} = 2
-               THEN {ATTACHMENT}.{nameof(Attachment.FileUrl)} 
+            WHEN {ATTACHMENT}.{nameof(AttachmentFile.UploadedFileType)} = 2
+               THEN {ATTACHMENT}.{nameof(AttachmentFile.FileUrl)} 
             ELSE NULL
         END AS {nameof(BenefitView.TeaserVideoUrl)}
     FROM
@@ -90,18 +91,18 @@ CASE WHEN {BENEFIT}.{nameof(Benefit.GameConfigurationId)} IS NULL THEN 0 ELSE 1 
         GROUP BY {nameof(RedeemedBenefit.BenefitId)}
     ) {REDEEMED}
         ON {BENEFIT}.{nameof(Benefit.Id)} = {REDEEMED}.{nameof(RedeemedBenefit.BenefitId)}
-    LEFT JOIN (SELECT {nameof(Attachment.FileUrl)}, {nameof(Attachment.FileLanguage)}, {nameof(Attachment.UploadedFileType)}, {nameof(Attachment.BenefitId)}
+    LEFT JOIN (SELECT {nameof(AttachmentFile.FileUrl)}, {nameof(AttachmentFile.FileLanguage)}, {nameof(AttachmentFile.UploadedFileType)}, {nameof(AttachmentFile.BenefitId)}
         FROM [Attachment]
-        WHERE ({nameof(Attachment.Category)} = 9) 
-            AND {nameof(Attachment.FileLanguage)} = @language
+        WHERE ({nameof(AttachmentFile.Category)} = 9) 
+            AND {nameof(AttachmentFile.FileLanguage)} = @language
     ) {ATTACHMENT}
-        ON {ATTACHMENT}.{nameof(Attachment.BenefitId)} = {BENEFIT}.{nameof(Benefit.Id)}
-    LEFT JOIN (SELECT {nameof(Attachment.FileUrl)}, {nameof(Attachment.FileLanguage)}, {nameof(Attachment.UploadedFileType)}, {nameof(Attachment.BenefitId)}
+        ON {ATTACHMENT}.{nameof(AttachmentFile.BenefitId)} = {BENEFIT}.{nameof(Benefit.Id)}
+    LEFT JOIN (SELECT {nameof(AttachmentFile.FileUrl)}, {nameof(AttachmentFile.FileLanguage)}, {nameof(AttachmentFile.UploadedFileType)}, {nameof(AttachmentFile.BenefitId)}
         FROM [Attachment]
-        WHERE {nameof(Attachment.Category)} = 10 
-            AND {nameof(Attachment.FileLanguage)} = @language
+        WHERE {nameof(AttachmentFile.Category)} = 10 
+            AND {nameof(AttachmentFile.FileLanguage)} = @language
     ) {THUMBNAIL}
-        ON {THUMBNAIL}.{nameof(Attachment.BenefitId)} = {BENEFIT}.{nameof(Benefit.Id)}
+        ON {THUMBNAIL}.{nameof(AttachmentFile.BenefitId)} = {BENEFIT}.{nameof(Benefit.Id)}
     WHERE {BENEFIT}.{nameof(Benefit.Status)} = 1
 );
 ";
@@ -146,8 +147,8 @@ CASE WHEN {BENEFIT}.{nameof(Benefit.GameConfigurationId)} IS NULL THEN 0 ELSE 1 
             {REDEEMED}.{nameof(Benefit.QuantityRemaining)},
             null AS {nameof(BenefitView.TeaserImages)},
                 CASE 
-                    WHEN {ATTACHMENT}.{nameof(Attachment.UploadedFileType)} = 2
-                       THEN {ATTACHMENT}.{nameof(Attachment.FileUrl)} 
+                    WHEN {ATTACHMENT}.{nameof(AttachmentFile.UploadedFileType)} = 2
+                       THEN {ATTACHMENT}.{nameof(AttachmentFile.FileUrl)} 
                        ELSE NULL 
                 END AS {nameof(BenefitView.TeaserVideoUrl)}
             FROM
@@ -158,18 +159,18 @@ CASE WHEN {BENEFIT}.{nameof(Benefit.GameConfigurationId)} IS NULL THEN 0 ELSE 1 
                 GROUP BY {nameof(RedeemedBenefit.BenefitId)}
             ) {REDEEMED}
                 ON {BENEFIT}.{nameof(Benefit.Id)} = {REDEEMED}.{nameof(RedeemedBenefit.BenefitId)}
-            LEFT JOIN (SELECT {nameof(Attachment.FileUrl)}, {nameof(Attachment.FileLanguage)}, {nameof(Attachment.UploadedFileType)}, {nameof(Attachment.BenefitId)}
+            LEFT JOIN (SELECT {nameof(AttachmentFile.FileUrl)}, {nameof(AttachmentFile.FileLanguage)}, {nameof(AttachmentFile.UploadedFileType)}, {nameof(AttachmentFile.BenefitId)}
                 FROM [Attachment]
-                WHERE ({nameof(Attachment.Category)} = 9) 
-                    AND {nameof(Attachment.FileLanguage)} = @language
+                WHERE ({nameof(AttachmentFile.Category)} = 9) 
+                    AND {nameof(AttachmentFile.FileLanguage)} = @language
             ) {ATTACHMENT}
-                ON {ATTACHMENT}.{nameof(Attachment.BenefitId)} = {BENEFIT}.{nameof(Benefit.Id)}
-            LEFT JOIN (SELECT {nameof(Attachment.FileUrl)}, {nameof(Attachment.FileLanguage)}, {nameof(Attachment.UploadedFileType)}, {nameof(Attachment.BenefitId)}
+                ON {ATTACHMENT}.{nameof(AttachmentFile.BenefitId)} = {BENEFIT}.{nameof(Benefit.Id)}
+            LEFT JOIN (SELECT {nameof(AttachmentFile.FileUrl)}, {nameof(AttachmentFile.FileLanguage)}, {nameof(AttachmentFile.UploadedFileType)}, {nameof(AttachmentFile.BenefitId)}
                 FROM [Attachment]
-                WHERE {nameof(Attachment.Category)} = 10 
-                    AND {nameof(Attachment.FileLanguage)} = @language
+                WHERE {nameof(AttachmentFile.Category)} = 10 
+                    AND {nameof(AttachmentFile.FileLanguage)} = @language
             ) {THUMBNAIL}
-                ON {THUMBNAIL}.{nameof(Attachment.BenefitId)} = {BENEFIT}.{nameof(Benefit.Id)}
+                ON {THUMBNAIL}.{nameof(AttachmentFile.BenefitId)} = {BENEFIT}.{nameof(Benefit.Id)}
             WHERE {BENEFIT}.{nameof(Benefit.Status)} = 1
             AND {BENEFIT}.{nameof(BenefitView.IsShownToGuests)} = 1
         );
@@ -470,7 +471,7 @@ GROUP BY
             {CLIENT}.{nameof(Client.Language)} AS {nameof(RedeemedBenefitEmailView.ClientLanguage)},
             {CLIENT}.{nameof(Client.Email)} AS {nameof(RedeemedBenefitEmailView.ClientEmail)},
             
-            {ATTACHMENT}.{nameof(Attachment.FileUrl)} AS {nameof(RedeemedBenefitEmailView.QrCodeUrl)},
+            {ATTACHMENT}.{nameof(AttachmentFile.FileUrl)} AS {nameof(RedeemedBenefitEmailView.QrCodeUrl)},
             {REDEEMED}.{nameof(RedeemedBenefit.DeliveryAddress)} AS {nameof(RedeemedBenefitEmailView.DeliveryAddress)},
             {REDEEMED}.{nameof(RedeemedBenefit.PromoCode)} AS {nameof(RedeemedBenefitEmailView.PromoCode)}
         FROM
@@ -480,7 +481,7 @@ GROUP BY
         LEFT JOIN [Client] {CLIENT}
             ON {CLIENT}.{nameof(Client.Id)} = {REDEEMED}.{nameof(RedeemedBenefit.ClientId)}
         LEFT JOIN [Attachment] {ATTACHMENT}
-            ON {ATTACHMENT}.{nameof(Attachment.ClientId)} = {REDEEMED}.{nameof(RedeemedBenefit.ClientId)}
+            ON {ATTACHMENT}.{nameof(AttachmentFile.ClientId)} = {REDEEMED}.{nameof(RedeemedBenefit.ClientId)}
         ";
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
         public decimal Price { get; set; }
         public string Validity { get; set; }
         public byte? OfferCategory { get; set; } // see Enums.OffersForYouCategory
-        public byte? PlanType { get; set; }  // see Enums.PlanType
+        public byte? PlanType { get; set; }  // see Enums.PromoOfferType
         public string BaseOfferingId { get; set; }
         public int PlanId { get; set; }
         public string OfferingId { get; set; }
