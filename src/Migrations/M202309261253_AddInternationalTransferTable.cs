@@ -34,10 +34,10 @@ namespace TorroRex.Entities.Migrations
 
         public override void Down()
         {
-            // The table is dropped before its foreign key is deleted. The key goes away with the
-            // table, so the second call finds nothing to remove.
-            Delete.Table("InternationalTransfer");
+            // The foreign key is deleted before its table, as a SQL Server can't alter a table
+            // that is gone.
             Delete.ForeignKey("FK_InternationalTransfer_Client").OnTable("InternationalTransfer");
+            Delete.Table("InternationalTransfer");
         }
     }
 }

@@ -29,8 +29,8 @@ namespace TorroRex.Entities.Migrations
         /// </summary>
         public override void Down()
         {
-            Delete.Table("ClientDeviceDetails");
             Delete.ForeignKey("FK_ClientDeviceDetails_Client").OnTable("ClientDeviceDetails");
+            Delete.Table("ClientDeviceDetails");
         }
     }
 }
