@@ -65,6 +65,7 @@ namespace TorroRex.Entities.API.Models.Adjust
             // the same way, so the two values always match.
             PhoneNumber = phoneNumber?.RemoveCountryCode();
             Revenue = revenue;
+            CallbackParams = callbackParams;
             if (callbackParams == null)
             {
                 // A null or empty number leaves PhoneNumber out of the callback object entirely,
@@ -112,6 +113,7 @@ namespace TorroRex.Entities.API.Models.Adjust
             ClientId = clientId;
             PhoneNumber = phoneNumber?.RemoveCountryCode();
             Revenue = revenue;
+            CallbackParams = callbackParams;
             if (callbackParams == null)
             {
                 if (string.IsNullOrEmpty(phoneNumber))
