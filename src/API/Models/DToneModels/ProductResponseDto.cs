@@ -62,6 +62,7 @@ namespace TorroRex.Entities.API.Models.DToneModels
                 var amount = Newtonsoft.Json.JsonConvert.DeserializeObject<DestinationAmount>(product.destination.amount.ToString());
                 DestinationPrice = amount.max;
             }
+            SenderUnit = product.prices.wholesale.unit;
             DestinationUnit = product.destination.unit;
             // Only the first tag is kept. With no tags, Tag is null.
             Tag = product.tags.FirstOrDefault();
