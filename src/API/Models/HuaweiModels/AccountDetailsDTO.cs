@@ -45,7 +45,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             // C_subscription and C_MAIN_ACCOUNT balances.
             if (isHybrid)
             {
-                decimal totalRemainCreditLimit = response.Account.AcctCreditAmt.TotalRemainAmt + (response.Account.AcctBalance.Where(x => x?.BalanceType == "C_subscription").FirstOrDefault()?.TotalAmount ?? 0);
+                decimal totalRemainCreditLimit = (response.Account.AcctCreditAmt?.TotalRemainAmt ?? 0) + (response.Account.AcctBalance.Where(x => x?.BalanceType == "C_subscription").FirstOrDefault()?.TotalAmount ?? 0);
                 TotalAmount = withoutRounding ? totalRemainCreditLimit.ConvertHuaweiPriceWithoutRounding(settings[SettingsType.DivisionSAR]) : totalRemainCreditLimit.ConvertHuaweiPrice(settings[SettingsType.DivisionSAR]);
             }
             else
