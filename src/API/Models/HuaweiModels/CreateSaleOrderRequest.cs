@@ -226,7 +226,8 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                                 OfferingId = secondaryPlan.OfferingId
                             })
                         },
-                        ExpirationDate = secondaryPlan.ExpirationDate.ToString("yyyyMMddHHmmss"),
+                        ExpirationDate = secondaryPlan.ExpirationDate.ToString("yyyyMMddHHmmss") == "00010101000000" ?
+                            DateTime.Now.AddMonths(1).ToString("yyyyMMddHHmmss") : secondaryPlan.ExpirationDate.ToString("yyyyMMddHHmmss"),
                         EffectiveMode = new EffectiveMode(),
                         ActiveMode = new ActiveMode(),
                         Price = secondaryPlan.Price
