@@ -144,9 +144,9 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
                 int defaultValue = 99999;
                 // Splitting on non-digit runs and taking the first piece reads only a number at
                 // the very start. Example: "10GB" gives 10, while "Up to 10GB" gives an empty
-                // piece and falls back to 99999. A null MainBenefitEN is passed straight to
-                // Regex.Split.
-                DataAmount = int.TryParse(Regex.Split(plan?.MainBenefitEN, @"\D+")[0], out int dataAmount) ? dataAmount : defaultValue;
+                // piece and falls back to 99999. A null MainBenefitEN is read as empty and also
+                // falls back to 99999.
+                DataAmount = int.TryParse(Regex.Split(plan?.MainBenefitEN ?? string.Empty, @"\D+")[0], out int dataAmount) ? dataAmount : defaultValue;
             }
 
             if (language == ServiceLanguage.EN)
