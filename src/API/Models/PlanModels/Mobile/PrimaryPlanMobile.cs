@@ -160,8 +160,10 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
         public PrimaryPlanMobile(PrimaryPlan plan, ServiceLanguage language, bool? regularUser, bool? isCurrentPlan = false)
             : this(plan, language, isCurrentPlan)
         {
-            // Dereferences plan after the base constructor returned early on null, so a null plan
-            // throws here.
+            // The base constructor returns early on a null plan, so every field stays at its
+            // default here too.
+            if (plan == null)
+                return;
             HasESim = (regularUser == true) || plan.HasESim;
         }
 
