@@ -64,9 +64,9 @@ namespace TorroRex.Entities.API.WebParams
         public string NameAR { get; set; }
 
         /// <summary>
-        /// An array, but declared with Equals rather than In like the other enum arrays.
+        /// An array, declared with In like the other enum arrays.
         /// </summary>
-        [ExpressionParsing("PaymentType", ComparisonOperator.Equals )]
+        [ExpressionParsing("PaymentType", ComparisonOperator.In)]
         public PaymentType[] PaymentType { get; set; }
 
         /// <summary>
