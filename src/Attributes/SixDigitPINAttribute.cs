@@ -11,9 +11,9 @@ namespace TorroRex.Entities.Attributes
     {
         public override bool IsValid(object value)
         {
-            // A null value throws here before any check. Surrounding whitespace is ignored, so "
+            // A null value is treated as empty and rejected. Surrounding whitespace is ignored, so "
             // 123456 " passes.
-            var input = value.ToString().Trim();
+            var input = value?.ToString()?.Trim() ?? string.Empty;
             if (input.Length != 6)
                 throw new KSAException(KSAExceptionCode.SecurityPIN.PINShouldBe6Digits);
 
