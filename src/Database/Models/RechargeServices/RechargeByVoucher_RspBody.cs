@@ -18,13 +18,15 @@ namespace TorroRex.Entities.Database.Models.RechargeServices
         public string SerialNum;
         public RechargeByVoucherRspMsgBalanceInfo BalanceInfo;
         /// <summary>
-        /// With no XmlElement name given, the element name is taken from the field name as written,
-        /// field suffix included, so renaming this field changes which element is read.
+        /// The XmlElement name sets the element read, not the field name,
+        /// so renaming this field does not change which element is read.
         /// </summary>
+        [XmlElement("RechargeBonus")]
         public RechargeByVoucherRspMsgRechargeBonus rechargeBonusField;
         /// <summary>
-        /// Same rule as above: the element name is the field name exactly as written.
+        /// Same rule as above: the element name is the one given in XmlElement.
         /// </summary>
+        [XmlElement("LifeCycleChangeInfo")]
         public RechargeByVoucherRspMsgLifeCycleChangeInfo lifeCycleChangeInfoField;
     }
 
@@ -39,6 +41,7 @@ namespace TorroRex.Entities.Database.Models.RechargeServices
 
     public class RechargeByVoucherRspMsgRechargeBonus
     {
+        [XmlElement("FreeUnit")]
         public RechargeByVoucherRspMsgRechargeBonusFreeUnit freeUnitField;
     }
 
@@ -54,23 +57,30 @@ namespace TorroRex.Entities.Database.Models.RechargeServices
         /// <summary>
         /// A value type, so it reads as zero when the element is absent.
         /// </summary>
+        [XmlElement("AddValidity")]
         public int addValidityField;
     }
 
     public class RechargeByVoucherRspMsgLifeCycleChangeInfoOldLifeCycleStatus
     {
+        [XmlElement("StatusName")]
         public string statusNameField;
+        [XmlElement("StatusIndex")]
         public int statusIndexField;
         /// <summary>
         /// Bound as long, so the reply must send an integer here and not a formatted date.
         /// </summary>
+        [XmlElement("StatusExpireTime")]
         public long statusExpireTimeField;
     }
 
     public class RechargeByVoucherRspMsgLifeCycleChangeInfoNewLifeCycleStatus
     {
+        [XmlElement("StatusName")]
         public string statusNameField;
+        [XmlElement("StatusIndex")]
         public int statusIndexField;
+        [XmlElement("StatusExpireTime")]
         public long statusExpireTimeField;
     }
 }
