@@ -22,8 +22,7 @@ namespace TorroRex.Entities.Database.Models.InventoryServices
     public class PickESimResponseBody
     {
         /// <summary>
-        /// Kept as a string, unlike the long ICCID in the subscriber entry, so leading zeros
-        /// survive here.
+        /// Kept as a string, so leading zeros survive here.
         /// </summary>
         public string ICCID;
     }

@@ -21,17 +21,16 @@ namespace TorroRex.Entities.Database.Models.SubscriberServices
         public string SupplementFlag;
 
         /// <summary>
-        /// Bound as int, so a number longer than int can hold, or one with a leading plus or space,
+        /// Bound as long, so a number longer than long can hold, or one with a leading plus or space,
         /// makes deserialization throw.
         /// </summary>
         [XmlElement(Namespace="http://www.huawei.com/bss/soaif/interface/common/")]
-        public int ServiceNumber;
+        public long ServiceNumber;
 
         /// <summary>
-        /// Bound as long, so leading zeros are lost and an ICCID past the long range fails to
-        /// deserialize.
+        /// Bound as string, so the identifier is kept exactly as sent, leading zeros included.
         /// </summary>
         [XmlElement(Namespace="http://www.huawei.com/bss/soaif/interface/common/")]
-        public long ICCID;
+        public string ICCID;
     }
 }
