@@ -19,9 +19,9 @@ namespace TorroRex.Entities.Database.SqlViews
         /// <summary>
         /// A client with several PromissoryNote rows of Status 1 or several SecurityPIN rows
         /// appears once per combination. The ClientMsisdn join uses TOP(1) by AddedDate DESC so
-        /// only the most recently added number is used. LatestInactiveExtraSimOrderId takes the
-        /// newest matching order, while LastSimReplacementOrderId and LatestSIMOrder sort ascending
-        /// and so take the oldest. Rows whose ExtraSimActivationStatus or
+        /// only the most recently added number is used. LatestInactiveExtraSimOrderId and
+        /// LastSimReplacementOrderId take the newest matching order, while LatestSIMOrder sorts
+        /// ascending and so takes the oldest. Rows whose ExtraSimActivationStatus or
         /// SimReplacementActivationStatus is NULL fail the != tests and are excluded.
         /// </summary>
         public static string ClientProfileGridViewSql = $@"
@@ -71,7 +71,7 @@ SELECT
     {OTO_ORDER}.SimReplacementActivationStatus  != 1 AND
    {OTO_ORDER}.SimReplacementActivationStatus != 3 AND
     {CLIENT}.Id  =  {OTO_ORDER}.ClientId                                  
-    ORDER BY  {OTO_ORDER}.AddedDate) AS LastSimReplacementOrderId,
+    ORDER BY  {OTO_ORDER}.AddedDate DESC) AS LastSimReplacementOrderId,
 
 
 (SELECT TOP(1)  {OTO_ORDER}.SimType  
