@@ -16,7 +16,7 @@ namespace TorroRex.Entities.Database.SqlViews
 SELECT 
     {OFFER_TABLE}.Id AS Id,
     {OFFER_TABLE}.TitleEN AS TitleEN,
-    {OFFER_TABLE}.TitleEN AS TitleAR,
+    {OFFER_TABLE}.TitleAR AS TitleAR,
     {OFFER_TABLE}.DescriptionEN AS DescriptionEN,
     {OFFER_TABLE}.DescriptionAR AS DescriptionAR,
     {OFFER_TABLE}.ActiveStatus AS ActiveStatus,
