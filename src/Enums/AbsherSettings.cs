@@ -16,7 +16,7 @@ namespace TorroRex.Entities.Enums
         public const string REQUESTSTATUS_COMPLETED = "COMPLETED";
 
         public const string SERVICE_IssueNewSimIndividual = "IssueNewMobileIndividual";
-        public const string SERVICE_ReplaceSimIndividual = " IssueNewSimIndividual";
+        public const string SERVICE_ReplaceSimIndividual = "IssueNewSimIndividual";
 
         public const string VERIFICATIONSTATUS_MATCH = "MATCHED";
         public const string VERIFICATIONSTATUS_UNMATCH = "UNMATCHED";
