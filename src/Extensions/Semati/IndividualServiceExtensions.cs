@@ -175,14 +175,14 @@ namespace TorroRex.Entities.Extensions.Semati
                         6 => 6,
                         4 => 10,
                         5 => 11,
-                        _ => nationality.SematiNationalityId == (int)Nationalities.SaudiArabia ? (int)SematiIdType.NationalID : (int)SematiIdType.IqamaID
+                        _ => nationality?.SematiNationalityId == (int)Nationalities.SaudiArabia ? (int)SematiIdType.NationalID : (int)SematiIdType.IqamaID
                     }),
                     FingerIndex = IndividualServiceExceptionFlag.AbsherAppToken == requestModel.ExceptionFlag ? null : (int?)0x1,
                     PersonId = client.NationalityId,
                     IAMToken = requestModel.ExceptionFlag == DbEnums.IndividualServiceExceptionFlag.IAMToken ? GetUserIdentificationFromJWT(requestModel.IAMToken) : null,
                     IAMAppToken = requestModel.ExceptionFlag == DbEnums.IndividualServiceExceptionFlag.IAMAppToken ? requestModel.IAMToken : null,
                     AbsherToken = requestModel.ExceptionFlag == DbEnums.IndividualServiceExceptionFlag.AbsherAppToken ? requestModel.AbsherToken : null,
-                    Nationality = nationality.SematiNationalityId,
+                    Nationality = nationality?.SematiNationalityId ?? INVALID_NATIONALITY_CODE,
                     ExceptionFlag = (int)requestModel.ExceptionFlag
                 }
             };
@@ -236,12 +236,12 @@ namespace TorroRex.Entities.Extensions.Semati
                 },
                 Person = new PersonModel
                 {
-                    IdType = (byte)(nationality.SematiNationalityId == (int)Nationalities.SaudiArabia ? SematiIdType.NationalID : SematiIdType.IqamaID),
+                    IdType = (byte)(nationality?.SematiNationalityId == (int)Nationalities.SaudiArabia ? SematiIdType.NationalID : SematiIdType.IqamaID),
                     FingerIndex = 1,
                     PersonId = client.NationalityId,
                     IAMToken = requestModel.ExceptionFlag == DbEnums.IndividualServiceExceptionFlag.IAMToken ? GetUserIdentificationFromJWT(requestModel.IAMToken) : null,
                     IAMAppToken = requestModel.ExceptionFlag == DbEnums.IndividualServiceExceptionFlag.IAMAppToken ? requestModel.IAMToken : null,
-                    Nationality = nationality.SematiNationalityId,
+                    Nationality = nationality?.SematiNationalityId ?? INVALID_NATIONALITY_CODE,
                     ExceptionFlag = (int)requestModel.ExceptionFlag
                 }
             };
