@@ -9,15 +9,14 @@ namespace TorroRex.Entities.Migrations
     {
         public override void Up()
         {
-            // Guid.NewGuid() is evaluated once here, so every existing Client row receives the
-            // same Guid value.
+            // SystemMethods.NewGuid is evaluated by the database for each row, so every existing
+            // Client row receives its own Guid value.
             Alter.Table("Client")
-                .AddColumn("Guid").AsGuid().NotNullable().SetExistingRowsTo(Guid.NewGuid());
+                .AddColumn("Guid").AsGuid().NotNullable().SetExistingRowsTo(SystemMethods.NewGuid);
 
-            // A separate call also gives all existing User rows one shared value, distinct from
-            // the Client value.
+            // Existing User rows likewise each receive their own value.
             Alter.Table("User")
-                .AddColumn("Guid").AsGuid().NotNullable().SetExistingRowsTo(Guid.NewGuid());
+                .AddColumn("Guid").AsGuid().NotNullable().SetExistingRowsTo(SystemMethods.NewGuid);
 
         }
 
