@@ -15,7 +15,7 @@ namespace TorroRex.Entities.Migrations
             Create.Table("SmsMessage")
                 .WithIdColumn()
                 .WithColumn("MessageBody").AsString(1024).NotNullable()
-                .WithColumn("Timestamp").AsDate().NotNullable()
+                .WithColumn("Timestamp").AsDateTime().NotNullable()
                 .WithColumn("Destination").AsString().NotNullable()
                 .WithColumn("Type").AsByte().NotNullable();
         }
