@@ -13,7 +13,7 @@ namespace TorroRex.Entities.Migrations
             Rename.Column("DisplayName").OnTable("NumberCategoryMapping").To("DisplayNameEN");
 
             Alter.Table("NumberCategoryMapping")
-                .AddColumn("DisplayNameAR").AsString(255).NotNullable()
+                .AddColumn("DisplayNameAR").AsString(255).NotNullable().WithDefaultValue(string.Empty)
                 ;
         }
 
