@@ -36,9 +36,14 @@ namespace TorroRex.Entities.Migrations
 
         public override void Down()
         {
-            // Rollback drops the whole OtoOrder table, including its rows, not just the columns
-            // added here.
-            Delete.Table(Table.OtoOrder);
+            // Rollback drops only the columns added here, keeping the OtoOrder table and its rows.
+            Delete.Column(OtoOrder.DeliveryType)
+                .Column(OtoOrder.NumberTier)
+                .Column(OtoOrder.SimType)
+                .Column("MSISDN")
+                .Column(OtoOrder.ClientAddressId)
+                .Column(OtoOrder.PaymentStatus)
+                .FromTable(Table.OtoOrder);
         }
     }
 }
