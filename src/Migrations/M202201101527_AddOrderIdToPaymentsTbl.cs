@@ -9,16 +9,15 @@ namespace TorroRex.Entities.Migrations
         public override void Up()
         {
             Alter.Table(Table.Payment)
-                .AddColumn(Payment.AssociatedOrderId).AsString().NotNullable().SetExistingRowsTo("OrderId");
+                .AddColumn(Payment.AssociatedOrderId).AsString().NotNullable().SetExistingRowsTo(RawSql.Insert("OrderId"));
             Create.Index("IX_Payment_AssociatedOrderId").OnTable(Table.Payment).OnColumn(Payment.AssociatedOrderId);
         }
 
         public override void Down()
         {
-            Delete.Column(Payment.AssociatedOrderId).FromTable(Table.Payment);
-            // The column is deleted before its index, so this order of steps depends on how the
-            // database treats an index left on a removed column.
+            // The index is deleted before its column, so no index is left on a removed column.
             Delete.Index("IX_Payment_AssociatedOrderId").OnTable(Table.Payment);
+            Delete.Column(Payment.AssociatedOrderId).FromTable(Table.Payment);
         }
     }
 }
