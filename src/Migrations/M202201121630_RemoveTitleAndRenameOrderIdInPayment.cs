@@ -48,11 +48,17 @@ namespace TorroRex.Entities.Migrations
 
         public override void Down()
         {
-            // Down only partly reverses Up. It re-adds Title and the old index, but it does not
-            // rename MerchantReference back, drop the new index, or remove most of the added order
-            // columns.
+            // Down only partly reverses Up. It re-adds Title, drops the new index, renames
+            // MerchantReference back and re-creates the old index, but it does not remove most of
+            // the added order columns.
             Alter.Table(Table.Payment)
                 .AddColumn(Payment.Title).AsString(512).Nullable();
+
+            Delete.Index("IDX_Payment_MerchantReference").OnTable(Table.Payment);
+
+            Rename.Column(Payment.MerchantReference)
+                .OnTable(Table.Payment)
+                .To(Payment.OrderId);
             
             Create.Index("IDX_Payment_OrderId")
                 .OnTable(Table.Payment)
