@@ -16,6 +16,7 @@ namespace TorroRex.Entities.Migrations
             Execute.Sql(SqlViewHelper.RecreateView("SimOrderReportView", SimOrderReportSql.SimOrderReportViewSql));
 
             // Settings values may now be up to 500 characters and must not be null.
+            Update.Table("Settings").Set(new { Value = string.Empty }).Where(new { Value = (string)null });
             Alter.Column("Value").OnTable("Settings").AsString(500).NotNullable();
         }
 
