@@ -9,10 +9,10 @@ namespace TorroRex.Entities.Migrations
     {
         public override void Up()
         {
-            // Adds IsHybrid directly; the following rename migration expects a column spelled
+            // Adds IsHybird; the following rename migration expects a column spelled
             // IsHybird.
             Alter.Table("PrimaryPlan")
-                .AddColumn("IsHybrid")
+                .AddColumn("IsHybird")
                 .AsBoolean()
                 .WithDefaultValue(false)
                 .SetExistingRowsTo(false);
