@@ -27,7 +27,7 @@ namespace TorroRex.Entities.Migrations
                 .WithColumn("CommitmentPeriod").AsInt32().NotNullable()
                 .WithColumn("AdditionalFees").AsDecimal(19, 5).NotNullable()
                 .WithColumn("CommitmentDetails").AsString(int.MaxValue).Nullable()
-                .WithColumn("CommitmentDetailsAR").AsString().Nullable();
+                .WithColumn("CommitmentDetailsAR").AsString(int.MaxValue).Nullable();
 
             // Adds a second, explicitly named key on PlanId besides the one declared inline; Down
             // removes it by this exact name.
