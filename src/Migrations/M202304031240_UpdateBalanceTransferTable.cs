@@ -17,11 +17,11 @@ namespace TorroRex.Entities.Migrations
                 .Nullable();
         }
         /// <summary>
-        /// Down drops the column outright, so it and its data are lost on rollback.
+        /// Down restores the column to non-nullable, keeping it and its data on rollback.
         /// </summary>
         public override void Down()
         {
-            Delete.Column("TransfereeId").FromTable("BalanceTransfer");
+            Alter.Table("BalanceTransfer").AlterColumn("TransfereeId").AsInt32().NotNullable();
         }
     }
 }
