@@ -23,9 +23,9 @@ namespace TorroRex.Entities.Migrations
 
             Execute.Sql(BenefitSql.BenefitGuestOfferSqlFunction("BenefitGuestOfferMobileView"));
             Execute.Sql(BenefitSql.BenefitOfferSqlFunction("BenefitOfferMobileView"));
-            // The same function name is built twice, so BenefitOfferSqlFunction decides the final
+            // The same function name is built twice, so BenefitGuestOfferSqlFunction decides the final
             // BenefitGuestOfferMobileView.
-            Execute.Sql(BenefitSql.BenefitOfferSqlFunction("BenefitGuestOfferMobileView"));
+            Execute.Sql(BenefitSql.BenefitGuestOfferSqlFunction("BenefitGuestOfferMobileView"));
         }
         public override void Down()
         {
