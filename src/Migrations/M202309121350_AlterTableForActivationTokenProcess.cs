@@ -21,7 +21,7 @@ namespace TorroRex.Entities.Migrations
         public override void Down()
         {
             Alter.Table("ActivationTokenProcess")
-                .AlterColumn("SematiToken").AsString(255)
+                .AlterColumn("SematiToken").AsString(255).Nullable()
                 .AlterColumn("ActionType").AsByte().NotNullable();
         }
     }
