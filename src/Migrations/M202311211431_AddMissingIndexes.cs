@@ -12,11 +12,11 @@ namespace TorroRex.Entities.Migrations
                     .OnTable("SecondaryLine")
                     .OnColumn("PrimaryClientId").Ascending();
 
-            // This index is built on PrimaryClientId, the same column as the index above, not on
-            // SecondaryClientId.
+            // This index is built on SecondaryClientId, not on PrimaryClientId like the index
+            // above.
             Create.Index($"IX_SecondaryLine_SecondaryClientId")
                 .OnTable("SecondaryLine")
-                .OnColumn("PrimaryClientId").Ascending();
+                .OnColumn("SecondaryClientId").Ascending();
             
             Create.Index($"IX_SematiToken_TransactionId")
                 .OnTable("SematiToken")
