@@ -7,10 +7,9 @@ namespace TorroRex.Entities.Migrations
     {
         public override void Up()
         {
-            // No nullability is set, so FluentMigrator's default applies to rows already in the
-            // table.
+            // Rows already in the table take 0, the value an unset OfferType has.
             Alter.Table("AcquisitionPromoCodeOffers")
-                .AddColumn("OfferType").AsInt32();
+                .AddColumn("OfferType").AsInt32().NotNullable().SetExistingRowsTo(0);
 
         }
         public override void Down()
