@@ -11,7 +11,7 @@ namespace TorroRex.Entities.Migrations
             // This runs after the table is created because the migration number is greater, so
             // JuniorBlueLog already exists here.
             Alter.Table("JuniorBlueLog")
-                .AddColumn("OtoOrderId").AsInt32().NotNullable();
+                .AddColumn("OtoOrderId").AsInt32().NotNullable().WithDefaultValue(0);
             ;
 
 
