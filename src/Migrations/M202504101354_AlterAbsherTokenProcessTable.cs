@@ -14,10 +14,9 @@ namespace TorroRex.Entities.Migrations
             Alter.Table("AbsherTokenProcess").AlterColumn("AbsherToken").AsString(int.MaxValue).NotNullable();
             Alter.Table("AbsherTokenProcess").AlterColumn("AbsherDeepLink").AsString(int.MaxValue).NotNullable();
             Alter.Table("AbsherTokenProcess").AddColumn("ICCID").AsString().Nullable();
-            // ActionType is added as non-nullable without a default, so existing rows must be
-            // handled for this step to succeed.
-            Alter.Table("AbsherTokenProcess").AddColumn("ActionType").AsByte().NotNullable();
-            Alter.Table("AbsherTokenProcess").AddColumn("isExpired").AsBoolean();
+            // Existing rows get ActionType 0 (none) and count as expired, as a new record does.
+            Alter.Table("AbsherTokenProcess").AddColumn("ActionType").AsByte().NotNullable().SetExistingRowsTo(0);
+            Alter.Table("AbsherTokenProcess").AddColumn("isExpired").AsBoolean().NotNullable().SetExistingRowsTo(true);
 
         }
 
