@@ -24,9 +24,8 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
         {
             this.SIMStatus = details.SIMStatus;
             this.ItemCode = details.ItemCode;
-            // IMSI and ICCID are turned into strings, so both must be non-null in the source.
             this.IMSI = details.IMSI.ToString();
-            this.ICCID = details.ICCID.ToString();
+            this.ICCID = details.ICCID;
             // Only status 2 counts as available; every other value gives false.
             this.Available = SIMStatus == 2;
         }

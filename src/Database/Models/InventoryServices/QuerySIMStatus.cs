@@ -42,13 +42,12 @@ namespace TorroRex.Entities.Database.Models.InventoryServices
     public partial class QuerySIMStatusRspMsgSIMDetails
     {
         /// <summary>
-        /// Parsed as a long, so leading zeros are lost, and any value above 9223372036854775807
-        /// makes deserialization throw.
+        /// Kept as a string, so a twenty-digit identifier and its leading zeros survive.
         /// </summary>
-        public long ICCID;
+        public string ICCID;
 
         /// <summary>
-        /// Same numeric parsing as ICCID: leading zeros are not kept.
+        /// Parsed as a long, so leading zeros are not kept.
         /// </summary>
         public long IMSI;
 
