@@ -99,6 +99,14 @@ namespace TorroRex.Entities.Tests
             Assert.Equal(((byte)9, (int?)null, "absher-abc"), (absher.Person.IdType, absher.Person.FingerIndex, absher.Person.AbsherToken));
             var noType = NewNumber(IndividualServiceExceptionFlag.AbsherAppToken, "t").MapQueryNewMobileNumber(client, Saudi, Config, "T");
             Assert.Equal((byte)1, noType.Person.IdType);
+            var noNationality = NewNumber(IndividualServiceExceptionFlag.AbsherAppToken, "t").MapQueryNewMobileNumber(client, null, Config, "T");
+            Assert.Equal(((byte)2, -1), (noNationality.Person.IdType, noNationality.Person.Nationality));
+            var newSim = new RequestNewSimModel
+            {
+                MSISDN = "966501234567", SubscriptionType = PaymentType.Prepaid, ExceptionFlag = IndividualServiceExceptionFlag.IAMAppToken,
+                SimList = NewNumber(IndividualServiceExceptionFlag.IAMAppToken, "t").SimList
+            }.MapQueryNewSim(client, null, Config, "T");
+            Assert.Equal(((byte)2, -1), (newSim.Person.IdType, newSim.Person.Nationality));
         }
 
         [Fact]

@@ -143,6 +143,9 @@ namespace TorroRex.Entities.Tests
             // A missing PIN fails [Required], which stops the PIN check from running on null.
             Assert.False(Validate(new SecurityPINRequestModel(), results));
             Assert.Equal(nameof(SecurityPINRequestModel.PIN), Assert.Single(results).MemberNames.Single());
+            // MVC runs each attribute on its own, so the PIN check also meets the null.
+            Assert.Equal(KSAExceptionCode.SecurityPIN.PINShouldBe6Digits,
+                Assert.Throws<KSAException>(() => new SixDigitPINAttribute().IsValid(null)).Code);
         }
 
         public class PromoPlanRequest

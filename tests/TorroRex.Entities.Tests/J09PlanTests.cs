@@ -60,6 +60,7 @@ namespace TorroRex.Entities.Tests
         [Theory]
         [InlineData(PlanType.DataPlan, "10GB", 10)]
         [InlineData(PlanType.DataPlan, "Up to 10GB", 99999)]
+        [InlineData(PlanType.DataPlan, null, 99999)]
         [InlineData(PlanType.Local, "10GB", null)]
         public void Data_amount_is_read_from_the_leading_number_of_a_data_plan(PlanType type, string mainBenefit, int? amount)
         {
@@ -102,6 +103,7 @@ namespace TorroRex.Entities.Tests
             Assert.False(arabic.HasESim);
             Assert.True(english.IsCurrentPlan);
             Assert.False(arabic.IsCurrentPlan);
+            Assert.False(new PrimaryPlanMobile(null, ServiceLanguage.EN, regularUser: true).HasESim);
         }
 
         [Theory]

@@ -5,6 +5,9 @@ using TorroRex.Entities.API.Models.PlanModels.PrimaryPlans;
 using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Database.Models.AccountServices;
 using TorroRex.Entities.Database.Models.ArServices;
+using TorroRex.Entities.Database.Models.InventoryServices;
+using TorroRex.Entities.Database.Models.RechargeServices;
+using TorroRex.Entities.Database.Models.SubscriberServices;
 using TorroRex.Entities.Database.Models.UtilityServices;
 using TorroRex.Entities.Database.Models.XMLResponses.BillingServices;
 using TorroRex.Entities.Enums;
@@ -97,6 +100,8 @@ namespace TorroRex.Entities.Tests
             Assert.Equal(new[] { "PO100", "ADD200" }, prepaid.FreeUnitsOfferIds);
 
             Assert.Equal(90m, new AccountDetailsDTO(reply, Settings, isHybrid: true).TotalAmount);
+            reply.Account.AcctCreditAmt = null;
+            Assert.Equal(20m, new AccountDetailsDTO(reply, Settings, isHybrid: true).TotalAmount);
             Assert.Null(new AccountDetailsDTO(null, Settings).Id);
         }
 
@@ -200,6 +205,49 @@ namespace TorroRex.Entities.Tests
                 new OneOffFeeDTO(fees, Settings, ServiceLanguage.AR).ReceiptFields.Select(f => f.Title));
             Assert.Empty(new OneOffFeeDTO(null, Settings, ServiceLanguage.EN).ReceiptFields);
         }
+
+        [Fact]
+        public void Voucher_reply_reads_the_bonus_and_the_life_cycle_change()
+        {
+            const string status = "<rec:{0}><rec:StatusName>{1}</rec:StatusName><rec:StatusIndex>{2}</rec:StatusIndex><rec:StatusExpireTime>{3}</rec:StatusExpireTime></rec:{0}>";
+            var xml = Soap + "<rec:RechargeByVoucherRspMsg xmlns:rec=\"http://www.huawei.com/bss/soaif/interface/RechargeService/\" xmlns:com=\"http://www.huawei.com/bss/soaif/interface/common/\">" +
+                RspHeader + "<rec:SerialNum>S1</rec:SerialNum><rec:RechargeBonus><rec:FreeUnit /></rec:RechargeBonus><rec:LifeCycleChangeInfo>" +
+                string.Format(status, "OldLifeCycleStatus", "Idle", 1, 20250101000000) + string.Format(status, "NewLifeCycleStatus", "Active", 2, 20260101000000) +
+                "<rec:AddValidity>30</rec:AddValidity></rec:LifeCycleChangeInfo></rec:RechargeByVoucherRspMsg>" + SoapEnd;
+
+            var reply = Read<RechargeByVoucher_RspBody>(xml).RechargeByVoucherRspMsg;
+
+            Assert.NotNull(reply.rechargeBonusField.freeUnitField);
+            var change = reply.lifeCycleChangeInfoField;
+            var (oldStatus, newStatus) = (change.oldLifeCycleStatusField[0], change.newLifeCycleStatusField[0]);
+            Assert.Equal(("Idle", 1, 20250101000000L), (oldStatus.statusNameField, oldStatus.statusIndexField, oldStatus.statusExpireTimeField));
+            Assert.Equal(("Active", 2, 20260101000000L), (newStatus.statusNameField, newStatus.statusIndexField, newStatus.statusExpireTimeField));
+            Assert.Equal(30, change.addValidityField);
+        }
+
+        [Fact]
+        public void Subscriber_and_sim_replies_read_a_twenty_digit_iccid_and_a_full_number()
+        {
+            const string iccid = "89966012345678901234";
+            var mateDates = Soap + "<sub:QuerySubMateDatesRspMsg xmlns:sub=\"http://www.huawei.com/bss/soaif/interface/SubscriberService/\" xmlns:com=\"http://www.huawei.com/bss/soaif/interface/common/\">" +
+                RspHeader + $"<sub:SubscriberMateDates><sub:SubscriberMateDate><com:ServiceNumber>966501234567</com:ServiceNumber><com:ICCID>{iccid}</com:ICCID></sub:SubscriberMateDate></sub:SubscriberMateDates>" +
+                "</sub:QuerySubMateDatesRspMsg>" + SoapEnd;
+            var simStatus = Soap + "<inv:QuerySIMStatusRspMsg xmlns:inv=\"http://www.huawei.com/bss/soaif/interface/InventoryService/\" xmlns:com=\"http://www.huawei.com/bss/soaif/interface/common/\">" +
+                RspHeader + $"<inv:SIMExists>true</inv:SIMExists><inv:SIMDetails><inv:ICCID>{iccid}</inv:ICCID><inv:IMSI>420011234567890</inv:IMSI><inv:SIMStatus>2</inv:SIMStatus></inv:SIMDetails>" +
+                "</inv:QuerySIMStatusRspMsg>" + SoapEnd;
+
+            QuerySubscriberMateDates_Rsp reply;
+            using (var reader = new StringReader(mateDates))
+            {
+                reply = (QuerySubscriberMateDates_Rsp)new XmlSerializer(typeof(QuerySubscriberMateDates_Rsp)).Deserialize(reader);
+            }
+            var mateDate = reply.Body.QuerySubMateDatesRspMsg.SubscriberMateDates.SubscriberMateDate;
+            Assert.Equal((966501234567L, iccid), (mateDate.ServiceNumber, mateDate.ICCID));
+
+            var sim = new QuerySIMStatusDTO(Read<QuerySIMStatus_RspBody>(simStatus).QuerySIMStatusRspMsg.SIMDetails);
+            Assert.Equal((iccid, "420011234567890", true), (sim.ICCID, sim.IMSI, sim.Available));
+        }
+
 
         [Theory]
         [InlineData("Operation successfully.", Status.Succeeded)]

@@ -80,6 +80,16 @@ namespace TorroRex.Entities.Tests
         }
 
         [Fact]
+        public void Callback_params_the_caller_passes_are_kept()
+        {
+            var given = new { UserId = "7", Screen = "home" };
+
+            var open = new AdjustEventParameters(DeviceType.Ios, AdjustEvent.Open_Home, "ad-1", "dev-1", 7, callbackParams: given);
+            Assert.Equal("home", (string)Send(new AdjustEventRequest(open, "app-token", "web-token", "sandbox"))["callback_params"]["Screen"]);
+            Assert.Same(given, new AdjustEventParameters(AdjustEvent.Purchase_Plan, PaymentType.Prepaid, false, 7, 55, false, callbackParams: given).CallbackParams);
+        }
+
+        [Fact]
         public void Recharge_reports_its_own_payment_method_and_revenue()
         {
             var parameters = new AdjustEventRechargeParameters(AdjustEvent.Recharge, PaymentMethod.ApplePay, 7, 55,

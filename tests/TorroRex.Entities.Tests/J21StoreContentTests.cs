@@ -1,8 +1,11 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using TorroRex.Entities.API.Models.CarouselModels;
 using TorroRex.Entities.API.Models.CountryModels;
 using TorroRex.Entities.API.Models.MappingModels;
 using TorroRex.Entities.API.Models.Mobile.StoreModels;
 using TorroRex.Entities.API.Models.NationalityModels;
+using TorroRex.Entities.API.Models.OfferModels.Models;
 using TorroRex.Entities.API.Models.RechargeDenominationModels.DTO;
 using TorroRex.Entities.API.Models.RoamingTariffModels;
 using TorroRex.Entities.API.Models.StoreModels.Mobile;
@@ -49,6 +52,16 @@ namespace TorroRex.Entities.Tests
             Assert.Equal(nationality, new NationalityDTO(new Nationality { NameEN = "Saudi", NameAR = "سعودي" }, language).Name);
             Assert.Equal(country, new ScreeningCountryDTO(new CountriesCode { NameEN = "Egypt", NameAr = "مصر", CountryCode = "EG" }, language).CountryName);
             Assert.Equal(service, tariff.Service);
+        }
+
+        [Fact]
+        public void Offer_preview_without_a_description_in_the_language_is_still_sent()
+        {
+            var offer = new MobileOfferPreviewViewModel { Id = 4, TitleEN = "Offer", TitleAR = "عرض", DescriptionEN = "Half price", TeaserUrl = "t/4" };
+
+            var json = JObject.Parse(JsonConvert.SerializeObject(new MobileOfferPreviewModel(offer, ServiceLanguage.AR)));
+
+            Assert.Equal(("عرض", JTokenType.Null), ((string)json["Title"], json["Description"].Type));
         }
 
         [Fact]

@@ -50,6 +50,7 @@ namespace TorroRex.Entities.Tests
             var benefit = new DToneBenefit(System.Text.Json.JsonSerializer.Deserialize<DToneProducts>(reply).Products.Single());
 
             Assert.Equal((sender, received, "KWD"), (benefit.SenderPrice, benefit.DestinationPrice, benefit.DestinationUnit));
+            Assert.Equal("SAR", benefit.SenderUnit);
             Assert.Equal(("Zain", "KWT", "Kuwait", "AIRTIME"), (benefit.OperatorName, benefit.CountryCode, benefit.CountryName, benefit.Tag));
         }
 
