@@ -41,9 +41,9 @@ namespace TorroRex.Entities.Extensions.Semati
             }
             else
             {
-                // Without a nationality type, nationality 113 is sent as id type 1 and every other
-                // nationality as 2.
-                idTypeMapped = nationality == 113 ? 1 : 2;
+                // Without a nationality type, a Saudi is sent with a national id and every other
+                // nationality with an iqama id.
+                idTypeMapped = nationality == (int)Nationalities.SaudiArabia ? (int)SematiIdType.NationalID : (int)SematiIdType.IqamaID;
             }
 
             CheckEligibilityServiceRequest request = new()

@@ -53,7 +53,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                 Nationality = nationality.SematiNationalityId.ToString(),
                 Certificate = new Common.Certificate
                 {
-                    IdType = nationality.SematiNationalityId == 113 ? IdType.Citizen : IdType.Resident,
+                    IdType = nationality.SematiNationalityId == (int)Nationalities.SaudiArabia ? IdType.Citizen : IdType.Resident,
                     IdNum = EncryptionHelper.ComputeAesGcmHash(client.NationalityId, config.Huawei.EncryptionKey)
                 },
                 CustStatus = CustomerStatus.Prospect,
@@ -161,7 +161,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                 Nationality = nationality.SematiNationalityId.ToString(),
                 Certificate = new Common.Certificate
                 {
-                    IdType = nationality.SematiNationalityId == 113 ? IdType.Citizen : IdType.Resident,
+                    IdType = nationality.SematiNationalityId == (int)Nationalities.SaudiArabia ? IdType.Citizen : IdType.Resident,
                     IdNum = EncryptionHelper.ComputeAesGcmHash(client.NationalityId, config.Huawei.EncryptionKey)
                 },
                 CustStatus = CustomerStatus.Prospect,
@@ -262,7 +262,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                 Nationality = nationality.SematiNationalityId.ToString(),
                 Certificate = new Common.Certificate
                 {
-                    IdType = nationality.SematiNationalityId == 113 ? IdType.Citizen : IdType.Resident,
+                    IdType = nationality.SematiNationalityId == (int)Nationalities.SaudiArabia ? IdType.Citizen : IdType.Resident,
                     IdNum = EncryptionHelper.ComputeAesGcmHash(client.NationalityId, config.Huawei.EncryptionKey)
                 },
                 CustStatus = CustomerStatus.Prospect,
@@ -370,7 +370,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                 Nationality = nationality.SematiNationalityId.ToString(),
                 Certificate = new Common.Certificate
                 {
-                    IdType = nationality.SematiNationalityId == 113 ? IdType.Citizen : IdType.Resident,
+                    IdType = nationality.SematiNationalityId == (int)Nationalities.SaudiArabia ? IdType.Citizen : IdType.Resident,
                     IdNum = EncryptionHelper.ComputeAesGcmHash(client.NationalityId, config.Huawei.EncryptionKey)
                 },
                 CustStatus = CustomerStatus.Prospect,
