@@ -14,10 +14,9 @@ namespace TorroRex.Entities.API.Models
 
         public SavedFileInformationModel(Guid guid, string name, string url)
         {
-            var (pGuid, pName, pUrl) = (guid, name, url);
-            Guid = pGuid;
-            Name = pName;
-            Url = pUrl;
+            Guid = guid;
+            Name = name;
+            Url = url;
         }
 
         public Guid Guid { get; set; }

@@ -99,7 +99,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                                 FirstName = client.FirstName,
                                 LastName = client.LastName
                             },
-                            BillCycleType = ((PaymentType)GetPaymentType(primaryPlan)) == PaymentType.Prepaid && primaryPlan.IsHybrid ? "01" : (primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? "28" : "15"),
+                            BillCycleType = GetPaymentType(primaryPlan) == PaymentType.Prepaid && primaryPlan.IsHybrid ? "01" : (primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? "28" : "15"),
                             BillLanguage = client.Language.ToString(),
                             InitialBalance = initialBalance,
                             CreditLimit = primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? primaryPlan.CreditLimit.ConvertToHuaweiPrice(settings[SettingsType.DivisionSAR]) : 0,
@@ -203,7 +203,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                                 FirstName = client.FirstName,
                                 LastName = client.LastName
                             },
-                            BillCycleType = ((PaymentType)GetPaymentType(primaryPlan)) == PaymentType.Prepaid && primaryPlan.IsHybrid ? "01" : (primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? "28" : "15"),
+                            BillCycleType = GetPaymentType(primaryPlan) == PaymentType.Prepaid && primaryPlan.IsHybrid ? "01" : (primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? "28" : "15"),
                             BillLanguage = client.Language.ToString(),
                             InitialBalance = 0,
                             CreditLimit = 0, // Additional number will inherit plan's info
@@ -306,7 +306,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                                 FirstName = client.FirstName,
                                 LastName = client.LastName
                             },
-                            BillCycleType = ((PaymentType)GetPaymentType(primaryPlan)) == PaymentType.Prepaid && primaryPlan.IsHybrid ? "01" : (primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? "28" : "15"),
+                            BillCycleType = GetPaymentType(primaryPlan) == PaymentType.Prepaid && primaryPlan.IsHybrid ? "01" : (primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? "28" : "15"),
                             BillLanguage = client.Language.ToString(),
                             InitialBalance = initialBalance,
                             CreditLimit = primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? primaryPlan.CreditLimit.ConvertToHuaweiPrice(settings[SettingsType.DivisionSAR]) : 0,
@@ -412,7 +412,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
                                 FirstName = client.FirstName,
                                 LastName = client.LastName
                             },
-                            BillCycleType = ((PaymentType)GetPaymentType(primaryPlan)) == PaymentType.Prepaid && primaryPlan.IsHybrid ? "01" : (primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? "28" : "15"),
+                            BillCycleType = GetPaymentType(primaryPlan) == PaymentType.Prepaid && primaryPlan.IsHybrid ? "01" : (primaryPlan.PaymentType == PaymentType.Postpaid && !primaryPlan.IsHybrid ? "28" : "15"),
                             BillLanguage = client.Language.ToString(),
                             InitialBalance = 0,
                             CreditLimit = 0, // Additional number will inherit plan's info

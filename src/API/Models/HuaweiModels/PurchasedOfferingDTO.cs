@@ -47,8 +47,7 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             this.EffectiveDate = effectiveDate.ConvertHuaweiDateToDateTime();
             this.ExpireDate = expireDate.ConvertHuaweiDateToDateTime();
             this.PurchaseSeq = purchaseSeq;
-            // Leaves a null payment type null and copies any value unchanged.
-            this.PaymentType = paymentType.HasValue? (int?) paymentType.Value : null;
+            this.PaymentType = paymentType;
         }
 
         public PurchasedOfferingDTO()

@@ -93,10 +93,8 @@ namespace TorroRex.Entities.API.Models.PlanModels.Mobile
             // PlansMobile.
             SocialMediaItems = plan.VoiceOffNetEN?.Split(",");
             SimCount = plan.SimCount;
-            // The casts assume the source counts hold a value. A null nullable source would throw
-            // here.
-            FreeSimCount = (int)plan.FreeSimCount;
-            PaidSimCount = (int)plan.PaidSimCount;
+            FreeSimCount = plan.FreeSimCount;
+            PaidSimCount = plan.PaidSimCount;
             ExtraSimPrice = plan.ExtraSimPrice;
             HasESim = plan.HasESim;
             ESimPrice = plan.ESimPrice;
