@@ -19,7 +19,7 @@ namespace TorroRex.Entities.API.Models.HeroPackageModels
         {
             Id = package.Id;
             // Language value 0 picks English; every other value falls to Arabic.
-            if ((byte)language == 0)
+            if (language == ServiceLanguage.EN)
             {
                 Title = package.TitleEN;
                 ImageUrl = package.ImageUrlEn;

@@ -16,9 +16,9 @@ namespace TorroRex.Entities.API.Models.HeroPackageModels
         {
             Id = details.Id;
             // Language value 0 gives English; any other value gives Arabic.
-            RoamingTips = (byte)language == 0 ? details.RoamingTipsEN : details.RoamingTipsAR;
-            TermsAndConditions = (byte)language == 0 ? details.TermsAndConditionsEN : details.TermsAndConditionsAR;
-            AutoPayment = (byte)language == 0 ? details.AutoPaymentEN : details.AutoPaymentAR;
+            RoamingTips = language == ServiceLanguage.EN ? details.RoamingTipsEN : details.RoamingTipsAR;
+            TermsAndConditions = language == ServiceLanguage.EN ? details.TermsAndConditionsEN : details.TermsAndConditionsAR;
+            AutoPayment = language == ServiceLanguage.EN ? details.AutoPaymentEN : details.AutoPaymentAR;
         }
     }
 }

@@ -63,7 +63,7 @@ namespace TorroRex.Entities.API.Models.MappingModels
             // This overwrites CommitmentDetails on the passed entity itself; language value 0
             // keeps the English text, any other value swaps in the Arabic one. If that entity is
             // later saved, the English text would be lost.
-            commitment.CommitmentDetails = (byte)language == 0 ? commitment.CommitmentDetails : commitment.CommitmentDetailsAR;
+            commitment.CommitmentDetails = language == ServiceLanguage.EN ? commitment.CommitmentDetails : commitment.CommitmentDetailsAR;
             return new CommitmentDto(commitment.Id, commitment.CommitmentDetails, commitment.CommitmentPeriod);
         }
     }
