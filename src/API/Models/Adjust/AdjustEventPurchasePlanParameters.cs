@@ -28,7 +28,7 @@ namespace TorroRex.Entities.API.Models.Adjust
             string offerId = null
         ) : base(
             adjustEvent,
-            GetlanTypeValue(isData, isGuest),
+            GetPlanTypeValue(isData, isGuest),
             clientId,
             0,
             isEsim,
@@ -78,7 +78,7 @@ namespace TorroRex.Entities.API.Models.Adjust
         /// Priority is data, then guest, then local. Example: isData = true and isGuest = true
         /// gives DataPlan.
         /// </summary>
-        private static PlanType GetlanTypeValue(bool isData, bool isGuest)
+        private static PlanType GetPlanTypeValue(bool isData, bool isGuest)
         {
             if (isData)
                 return PlanType.DataPlan;
