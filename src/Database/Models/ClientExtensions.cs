@@ -7,14 +7,14 @@ namespace TorroRex.Entities.Database.Models
     public static class ClientExtensions
     {
         /// <summary>
-        /// Null client or NationalityType null, 1 or 2 give false; any other value counts as a
-        /// guest.
+        /// Null client or NationalityType null, Local or NonGCCExpats give false; any other value
+        /// counts as a guest.
         /// </summary>
         public static bool IsGuestClient(this Client client)
         {
             return client?.NationalityType switch
             {
-                null or 1 or 2 => false,
+                null or (byte)NationalityTypes.Local or (byte)NationalityTypes.NonGCCExpats => false,
                 _ => true
             };
         }

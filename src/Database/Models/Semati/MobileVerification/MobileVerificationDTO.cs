@@ -1,3 +1,5 @@
+using TorroRex.Entities.Constants;
+
 namespace TorroRex.Entities.Database.Models.Semati.MobileVerification
 {
     public class MobileVerificationDTO
@@ -7,7 +9,7 @@ namespace TorroRex.Entities.Database.Models.Semati.MobileVerification
         public MobileVerificationDTO(MobileVerificationResponse mobileVerificationResponse)
         {
             // Only reply code 1200 counts as a match; any other code yields false.
-            IsMatched = mobileVerificationResponse.Code == 1200;
+            IsMatched = mobileVerificationResponse.Code == SematiResponse.Matched;
         }
         /// <summary>
         /// Parameterless constructor keeps the type usable by serializers.
