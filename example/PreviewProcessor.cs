@@ -37,7 +37,7 @@ namespace TorroRex.Entities.Example
         private static IMigrationProcessor Wrap(IMigrationProcessor inner, HashSet<string> schema)
         {
             IMigrationProcessor proxy = Create<IMigrationProcessor, PreviewProcessor>();
-            PreviewProcessor preview = (PreviewProcessor)(object)proxy;
+            PreviewProcessor preview = (PreviewProcessor)proxy;
             preview._inner = inner;
             preview._schema = schema;
             return proxy;

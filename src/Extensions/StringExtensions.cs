@@ -17,7 +17,7 @@ namespace TorroRex.Entities.Extensions
         {
             // No dot is inserted, so the suffix string must carry its own separator if one is
             // wanted.
-            return $"{fileName}{format.ToString().ToLower()}";
+            return $"{fileName}{format.ToLower()}";
         }
         
         /// <summary>

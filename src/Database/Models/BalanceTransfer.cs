@@ -42,7 +42,7 @@ namespace TorroRex.Entities.Database.Models
             TransferorId = transferorId;
             // Both numbers must be non-null when RemoveCountryCode dereferences them.
             TransferorMsisdn = transferorMsisdn.RemoveCountryCode();
-            TransfereeId = transfereeId ?? null;
+            TransfereeId = transfereeId;
             TransfereeMsisdn = transfereeMsisdn.RemoveCountryCode();
             Amount = amount;           
             // Only a result code of 0 marks the transfer Succeeded, and any other code marks it

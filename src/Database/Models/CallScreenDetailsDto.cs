@@ -66,7 +66,7 @@ namespace TorroRex.Entities.Database.Models
             // characters are ignored.
             for (int i = 0; i < 7; i++)
             {
-                if (digits[i] == '1') list.Add((WeekDays)(byte)i);
+                if (digits[i] == '1') list.Add((WeekDays)i);
             }
 
             return list;

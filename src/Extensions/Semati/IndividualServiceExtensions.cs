@@ -530,8 +530,8 @@ namespace TorroRex.Entities.Extensions.Semati
                 throw new KSAException(KSAExceptionCode.Semati.InvalidIAMToken);
             }
 
-            var obj = handler.ReadJwtToken(iamToken);
-            return obj.Claims.First(c => c.Type == "userid").Value;
+            var token = handler.ReadJwtToken(iamToken);
+            return token.Claims.First(c => c.Type == "userid").Value;
         }
 
 
