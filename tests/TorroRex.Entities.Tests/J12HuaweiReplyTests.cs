@@ -248,7 +248,6 @@ namespace TorroRex.Entities.Tests
             Assert.Equal((iccid, "420011234567890", true), (sim.ICCID, sim.IMSI, sim.Available));
         }
 
-
         [Theory]
         [InlineData("Operation successfully.", Status.Succeeded)]
         [InlineData("Insufficient balance", Status.Failed)]
