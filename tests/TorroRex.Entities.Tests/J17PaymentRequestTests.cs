@@ -1,3 +1,4 @@
+using System.Reflection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TorroRex.Common.Configuration;
@@ -8,6 +9,7 @@ using TorroRex.Entities.API.Models.OTOModels.RequestModels;
 using TorroRex.Entities.API.Models.PaymentModels.DTO;
 using TorroRex.Entities.API.Models.PaymentModels.Requests;
 using TorroRex.Entities.API.Models.PaymentModels.Responses;
+using TorroRex.Entities.Attributes;
 using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Enums;
 using Xunit;
@@ -88,6 +90,17 @@ namespace TorroRex.Entities.Tests
             Assert.Equal((3, "سارة", "Ali", "s@mail.sa"), (checkout.ClientId, checkout.FirstName, checkout.LastName, checkout.Email));
             client.CommunicationEmail = "c@mail.sa";
             Assert.Equal("c@mail.sa", new CheckOutRequest(HyperPayEntityType.Mada, 45m, client, "MT-1", null, date).Email);
+        }
+
+        [Theory]
+        [InlineData(typeof(ConfirmPaymentPayfortRequest))]
+        [InlineData(typeof(CreateSdkTokenRequest))]
+        public void Payfort_requests_sign_every_field_they_send_but_the_signature(Type request)
+        {
+            var sent = request.GetProperties().Select(p => p.GetCustomAttribute<JsonPropertyAttribute>().PropertyName).Where(n => n != "signature");
+            var signed = request.GetProperties().Where(p => p.IsDefined(typeof(PayfortSignaturePartAttribute))).Select(p => p.GetCustomAttribute<JsonPropertyAttribute>().PropertyName);
+
+            Assert.Equal(sent.OrderBy(n => n), signed.OrderBy(n => n));
         }
 
         [Theory]

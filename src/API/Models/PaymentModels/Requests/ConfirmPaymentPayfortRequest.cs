@@ -1,15 +1,17 @@
 using Newtonsoft.Json;
 using TorroRex.Entities.API.Models.PaymentModels.Base;
+using TorroRex.Entities.Attributes;
 using System.ComponentModel.DataAnnotations;
 
 namespace TorroRex.Entities.API.Models.PaymentModels.Requests
 {
     /// <summary>
-    /// Query request to Payfort; no fields carry signature markers.
+    /// Query request to Payfort; the query command and merchant reference are signature parts.
     /// </summary>
     public class ConfirmPaymentPayfortRequest : PayFortRequestBase
     {
         [Required]
+        [PayfortSignaturePart]
         [JsonProperty("query_command")]
         public string QueryCommand { get; set; }
 
@@ -18,6 +20,7 @@ namespace TorroRex.Entities.API.Models.PaymentModels.Requests
         /// transaction.
         /// </summary>
         [Required]
+        [PayfortSignaturePart]
         [JsonProperty("merchant_reference")]
         public string MerchantReference { get; set; }
     }

@@ -14,14 +14,16 @@ namespace TorroRex.Entities.API.Models.PaymentModels.Requests
     public class CreateSdkTokenRequest : PayFortRequestBase, ICreateSdkToken
     {
         /// <summary>
-        /// Service command and device id are sent unsigned by this model; the response returns both
+        /// Service command and device id are signed in the request, and the response returns both
         /// as signature parts.
         /// </summary>
         [Required]
+        [PayfortSignaturePart]
         [JsonProperty("service_command")]
         public string ServiceCommand { get; set; }
 
         [Required]
+        [PayfortSignaturePart]
         [JsonProperty("device_id")]
         public string DeviceId { get; set; }
     }
