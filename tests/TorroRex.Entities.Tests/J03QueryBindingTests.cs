@@ -7,6 +7,7 @@ using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using TorroRex.Entities.API.WebParams;
+using TorroRex.Entities.API.WebParams.Base;
 using TorroRex.Entities.Attributes;
 using TorroRex.Entities.Enums;
 using Xunit;
@@ -58,6 +59,16 @@ namespace TorroRex.Entities.Tests
             Assert.Equal("AddedDateFrom property is required.", result.GetProperty("errors").GetProperty("AddedDateFrom")[0].GetString());
             Assert.Equal(JsonValueKind.Null, result.GetProperty("addedDateFrom").ValueKind);
             Assert.Equal(new DateTime(2023, 11, 14, 22, 13, 20, DateTimeKind.Utc), result.GetProperty("addedDateTo").GetDateTime().ToUniversalTime());
+        }
+
+        [Theory]
+        [InlineData(typeof(CarouselParameters))]
+        [InlineData(typeof(PrimaryPlanParameters))]
+        public void A_filter_the_query_leaves_out_stays_unset(Type parameters)
+        {
+            object bound = Activator.CreateInstance(parameters);
+
+            Assert.All(parameters.GetProperties().Where(p => p.IsDefined(typeof(ExpressionParsingAttribute), true)), p => Assert.Null(p.GetValue(bound)));
         }
     }
 

@@ -40,10 +40,9 @@ namespace TorroRex.Entities.API.WebParams
         public int? BenfitId { get; set; }
 
         /// <summary>
-        /// IsBlue is a non-nullable bool, so it always carries a value. A missing value reads as
-        /// false rather than as unset.
+        /// Nullable, so a query that leaves IsBlue out does not filter on it.
         /// </summary>
         [ExpressionParsing(nameof(IsBlue), ComparisonOperator.Equals)]
-        public bool IsBlue { get; set; }
+        public bool? IsBlue { get; set; }
     }
 }

@@ -129,18 +129,11 @@ namespace TorroRex.Entities.API.WebParams
         [ExpressionParsing("IsZeroPackage", ComparisonOperator.Equals )]
         public bool? IsZeroPackage { get; set; }
 
-        /// <summary>
-        /// Non-nullable, so it always carries a value (false by default) rather than being left
-        /// unset.
-        /// </summary>
         [ExpressionParsing("IsRecommendedPlan", ComparisonOperator.Equals )]
-        public bool IsRecommendedPlan { get; set; }
+        public bool? IsRecommendedPlan { get; set; }
 
-        /// <summary>
-        /// Non-nullable like IsRecommendedPlan; it defaults to false.
-        /// </summary>
         [ExpressionParsing("IsNewPlan", ComparisonOperator.Equals )]
-        public bool IsNewPlan { get; set; }
+        public bool? IsNewPlan { get; set; }
 
         [ExpressionParsing("IsHybrid", ComparisonOperator.Equals )]
         public bool? IsHybrid { get; set; }
