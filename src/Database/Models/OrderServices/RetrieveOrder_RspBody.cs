@@ -15,10 +15,7 @@ namespace TorroRex.Entities.Database.Models.OrderServices
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.huawei.com/bss/soaif/interface/OrderService/", IsNullable=false)]
     public class RetrieveOrderRspMsg : BaseResponseMessage
     {
-        /// <summary>
-        /// Declared as byte, so any count above 255 or below zero makes deserialization throw.
-        /// </summary>
-        public byte TotalRowNum { get; set; }
+        public int TotalRowNum { get; set; }
         public PagingInformation PagingInfo { get; set; }
         /// <summary>
         /// With no XmlArray attribute this binds to a RetrieveOrderList wrapper element that holds
@@ -34,15 +31,12 @@ namespace TorroRex.Entities.Database.Models.OrderServices
     [XmlTypeAttribute(Namespace = "http://www.huawei.com/bss/soaif/interface/OrderService/")]
     public class PagingInformation
     {
-        /// <summary>
-        /// Byte again, so paging values above 255 fail to deserialize.
-        /// </summary>
         [XmlElementAttribute(Namespace = "http://www.huawei.com/bss/soaif/interface/common/")]
-        public byte TotalRowNum { get; set; }
+        public int TotalRowNum { get; set; }
         [XmlElementAttribute(Namespace = "http://www.huawei.com/bss/soaif/interface/common/")]
-        public byte BeginRowNum { get; set; }
+        public int BeginRowNum { get; set; }
         [XmlElementAttribute(Namespace = "http://www.huawei.com/bss/soaif/interface/common/")]
-        public byte FetchRowNum { get; set; }
+        public int FetchRowNum { get; set; }
     }
 
     /// <summary>
