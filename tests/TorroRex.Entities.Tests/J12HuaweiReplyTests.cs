@@ -6,6 +6,7 @@ using TorroRex.Entities.Database.Models;
 using TorroRex.Entities.Database.Models.AccountServices;
 using TorroRex.Entities.Database.Models.ArServices;
 using TorroRex.Entities.Database.Models.InventoryServices;
+using TorroRex.Entities.Database.Models.OrderServices;
 using TorroRex.Entities.Database.Models.RechargeServices;
 using TorroRex.Entities.Database.Models.SubscriberServices;
 using TorroRex.Entities.Database.Models.UtilityServices;
@@ -102,6 +103,9 @@ namespace TorroRex.Entities.Tests
             Assert.Equal(90m, new AccountDetailsDTO(reply, Settings, isHybrid: true).TotalAmount);
             reply.Account.AcctCreditAmt = null;
             Assert.Equal(20m, new AccountDetailsDTO(reply, Settings, isHybrid: true).TotalAmount);
+            reply.Account.AcctBalance.Clear();
+            var noBalance = new AccountBalanceAndFreeUnitDTO(reply, Settings, isHybrid: true).AccountDetails;
+            Assert.Equal((0m, 0, 0), (noBalance.TotalAmount, noBalance.IsDeposit, noBalance.IsRefund));
             Assert.Null(new AccountDetailsDTO(null, Settings).Id);
         }
 
@@ -246,6 +250,20 @@ namespace TorroRex.Entities.Tests
 
             var sim = new QuerySIMStatusDTO(Read<QuerySIMStatus_RspBody>(simStatus).QuerySIMStatusRspMsg.SIMDetails);
             Assert.Equal((iccid, "420011234567890", true), (sim.ICCID, sim.IMSI, sim.Available));
+        }
+
+        [Fact]
+        public void Order_query_reply_reads_counts_and_paging_above_255()
+        {
+            var orders = Soap + "<ord:RetrieveOrderRspMsg xmlns:ord=\"http://www.huawei.com/bss/soaif/interface/OrderService/\" xmlns:com=\"http://www.huawei.com/bss/soaif/interface/common/\">" +
+                RspHeader + "<ord:TotalRowNum>300</ord:TotalRowNum><ord:PagingInfo><com:TotalRowNum>300</com:TotalRowNum><com:BeginRowNum>260</com:BeginRowNum><com:FetchRowNum>20</com:FetchRowNum></ord:PagingInfo>" +
+                "<ord:RetrieveOrderList><ord:RetrievedOrders><ord:RetrieveOrderInfo><com:OrderId>9001</com:OrderId></ord:RetrieveOrderInfo></ord:RetrievedOrders></ord:RetrieveOrderList>" +
+                "</ord:RetrieveOrderRspMsg>" + SoapEnd;
+
+            var reply = Read<RetrieveOrder_RspBody>(orders).RetrieveOrderRspMsg;
+
+            Assert.Equal((300, 300, 260, 20), (reply.TotalRowNum, reply.PagingInfo.TotalRowNum, reply.PagingInfo.BeginRowNum, reply.PagingInfo.FetchRowNum));
+            Assert.Equal("9001", reply.RetrieveOrderList[0].RetrieveOrderInfo.OrderId);
         }
 
         [Theory]

@@ -55,9 +55,9 @@ namespace TorroRex.Entities.API.Models.HuaweiModels
             }
 
             // Deposit and refund flags come only from the first balance entry; an empty list
-            // throws here.
-            IsDeposit = response.Account.AcctBalance.FirstOrDefault().IsDeposit;
-            IsRefund = response.Account.AcctBalance.FirstOrDefault().IsRefund;
+            // leaves them 0.
+            IsDeposit = response.Account.AcctBalance.FirstOrDefault()?.IsDeposit ?? 0;
+            IsRefund = response.Account.AcctBalance.FirstOrDefault()?.IsRefund ?? 0;
 
             // Credit fields stay null when AcctCreditAmt is absent, and these are always rounded
             // even when withoutRounding is set.
