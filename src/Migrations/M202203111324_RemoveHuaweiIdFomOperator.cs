@@ -15,14 +15,14 @@ namespace TorroRex.Entities.Migrations
             // Insert maps them directly.
             var operators = new List<object>
             {
-                new { EnName = "Saudi Telecom Company (STC)", ArName = "الاتصالات السعودية" },
-                new { EnName = "Mobily", ArName = "موبايلي" },
-                new { EnName = "ZAIN", ArName = "زين" },
-                new { EnName = "SALAM", ArName = "سلام" },
-                new { EnName = "Virgin Mobile Saudi Arabia", ArName = "فيرجن" },
-                new { EnName = "Lebara Mobile Saudi Arabia", ArName = "ليبارا" },
-                new { EnName = "Yaqoot", ArName = "ياقوت" },
-                new { EnName = "Jawwy", ArName = "جوي" },
+                new { NameEN = "Saudi Telecom Company (STC)", NameAR = "الاتصالات السعودية" },
+                new { NameEN = "Mobily", NameAR = "موبايلي" },
+                new { NameEN = "ZAIN", NameAR = "زين" },
+                new { NameEN = "SALAM", NameAR = "سلام" },
+                new { NameEN = "Virgin Mobile Saudi Arabia", NameAR = "فيرجن" },
+                new { NameEN = "Lebara Mobile Saudi Arabia", NameAR = "ليبارا" },
+                new { NameEN = "Yaqoot", NameAR = "ياقوت" },
+                new { NameEN = "Jawwy", NameAR = "جوي" },
             };
 
             foreach (var @operator in operators)
@@ -34,10 +34,10 @@ namespace TorroRex.Entities.Migrations
 
         public override void Down()
         {
-            // Re-adding a NOT NULL column without a default fails if Operator still has rows;
-            // clear the table first or supply a default.
-            Create.Column("HuaweiId").OnTable("Operator").AsInt32().NotNullable();
+            // The rows go first, because a NOT NULL column without a default can only be added to
+            // an empty table.
             Delete.FromTable("Operator").AllRows();
+            Create.Column("HuaweiId").OnTable("Operator").AsInt32().NotNullable();
         }
     }
 }

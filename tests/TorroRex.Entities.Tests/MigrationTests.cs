@@ -11,6 +11,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using TorroRex.Entities.Database.SqlViews;
 using TorroRex.Entities.Example;
+using TorroRex.Entities.Migrations;
 using TorroRex.Entities.Migrations.Helpers;
 using Xunit;
 
@@ -50,6 +51,36 @@ namespace TorroRex.Entities.Tests
             Assert.DoesNotContain("WHERE [Version] = 202205091231", script);
             int keyDrop = script.IndexOf("ALTER TABLE [dbo].[CallScreen] DROP CONSTRAINT [FK_CallScreen_Client]");
             Assert.InRange(keyDrop, 0, script.IndexOf("DROP TABLE [dbo].[CallScreen]"));
+        }
+
+        [Fact]
+        public void Upgrade_inserts_operators_by_their_columns_and_rebuilds_each_view_under_its_own_name()
+        {
+            string script = Script(0, runner => runner.MigrateUp());
+
+            Assert.Contains("INSERT INTO [dbo].[Operator] ([NameEN], [NameAR]) VALUES (N'Mobily', N'موبايلي');", script);
+            Assert.DoesNotContain("CREATE VIEW BenefitDetailsView AS " + BenefitSql.RedeemedBenefitDetailsSql, script);
+            Assert.Contains("ALTER TABLE [dbo].[AbsherTokenProcess] ALTER COLUMN [AbsherToken] NVARCHAR(MAX);", script);
+        }
+
+        [Fact]
+        public void Early_rollbacks_undo_what_their_up_added_in_an_order_the_server_takes()
+        {
+            string script = Script(long.MaxValue, runner =>
+            {
+                runner.Down(new M202203111324_RemoveHuaweiIdFomOperator());
+                runner.Down(new M202201251237_AddPriceToBenefit());
+                runner.Down(new M202201121630_RemoveTitleAndRenameOrderIdInPayment());
+                runner.Down(new M202201111355_UpdateOTPCodeTable());
+            });
+
+            Assert.InRange(script.IndexOf("DELETE FROM [dbo].[Operator]"), 0, script.IndexOf("ALTER TABLE [dbo].[Operator] ADD [HuaweiId] INT NOT NULL"));
+            Assert.Contains("DROP VIEW BenefitDetailsView", script);
+            Assert.Contains("ALTER TABLE [dbo].[OtoOrder] DROP CONSTRAINT [FK_OtoOrder_AddedBy_Client_Id]", script);
+            Assert.Contains("ALTER TABLE [dbo].[OtoOrder] DROP COLUMN [AddedBy]", script);
+            Assert.Contains("ALTER TABLE [dbo].[OtoOrder] DROP COLUMN [StoreId]", script);
+            Assert.Contains("DROP INDEX [IX_OTPCode_Email] ON [dbo].[PhoneNumberConfirmation]", script);
+            Assert.Contains("ALTER TABLE [dbo].[PhoneNumberConfirmation] DROP COLUMN [Email]", script);
         }
 
         /// <summary>
