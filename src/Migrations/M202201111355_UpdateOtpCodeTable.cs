@@ -50,20 +50,23 @@ namespace TorroRex.Entities.Migrations
 
         public override void Down()
         {
-            // The rename runs first, so the column steps after it still point at OTPCode even
-            // though the table now has its old name.
+            // The rename runs first, so the steps after it address the table by its old name. The
+            // indexes Up created keep their names and go before their columns.
             Rename
                 .Table(Table.OTPCode)
                 .To(Table.PhoneNumberConfirmation);
 
-            Delete.Column(OTPCode.Email).FromTable(Table.OTPCode);
+            Delete.Index("IX_OTPCode_Email").OnTable(Table.PhoneNumberConfirmation);
+            Delete.Index("IX_OTPCode_PhoneNumber").OnTable(Table.PhoneNumberConfirmation);
 
-            Delete.Column(OTPCode.Type).FromTable(Table.OTPCode);
+            Delete.Column(OTPCode.Email).FromTable(Table.PhoneNumberConfirmation);
+
+            Delete.Column(OTPCode.Type).FromTable(Table.PhoneNumberConfirmation);
 
             // Restoring NOT NULL requires every row to have a phone number. Rows that were created
             // by e-mail only would break this.
             Alter.Column(OTPCode.PhoneNumber)
-                .OnTable(Table.OTPCode)
+                .OnTable(Table.PhoneNumberConfirmation)
                 .AsString(int.MaxValue)
                 .NotNullable();
 
