@@ -18,12 +18,13 @@ namespace TorroRex.Entities.Migrations
                 .Nullable();
 
             // The view is rebuilt after the column exists so its definition can pick up Price;
-            // Down does not rebuild it.
+            // Down drops it again.
             Execute.Sql(SqlViewHelper.RecreateView("BenefitDetailsView", BenefitSql.BenefitDetailsSql));
         }
 
         public override void Down()
         {
+            Execute.Sql(SqlViewHelper.DropView("BenefitDetailsView"));
             Delete.Column("Price").FromTable("Benefit");
         }
     }
