@@ -17,9 +17,7 @@ namespace TorroRex.Entities.Migrations
             // The views are rebuilt after the column is added, so their SQL can refer to it.
             Execute.Sql(SqlViewHelper.RecreateView("BenefitGridView", BenefitSql.BenefitGridViewSql));
             Execute.Sql(SqlViewHelper.RecreateView("BenefitDetailsView", BenefitSql.BenefitDetailsSql));
-            // Both BenefitDetailsSql and RedeemedBenefitDetailsSql go to BenefitDetailsView, so
-            // the second rebuild decides the final view.
-            Execute.Sql(SqlViewHelper.RecreateView("BenefitDetailsView", BenefitSql.RedeemedBenefitDetailsSql));
+            Execute.Sql(SqlViewHelper.RecreateView("BenefitRedeemedDetails", BenefitSql.RedeemedBenefitDetailsSql));
 
             Execute.Sql(BenefitSql.BenefitGuestOfferSqlFunction("BenefitGuestOfferMobileView"));
             Execute.Sql(BenefitSql.BenefitOfferSqlFunction("BenefitOfferMobileView"));

@@ -12,7 +12,7 @@ namespace TorroRex.Entities.Migrations
         /// </summary>
         public override void Up()
         {
-            Execute.Sql(SqlViewHelper.RecreateView("BenefitDetailsView", BenefitSql.RedeemedBenefitDetailsSql));
+            Execute.Sql(SqlViewHelper.RecreateView("BenefitRedeemedDetails", BenefitSql.RedeemedBenefitDetailsSql));
             Execute.Sql(BenefitSql.BenefitGuestOfferSqlFunction("BenefitGuestOfferMobileView"));
         }
         /// <summary>
