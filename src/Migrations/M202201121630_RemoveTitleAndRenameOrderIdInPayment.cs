@@ -48,9 +48,8 @@ namespace TorroRex.Entities.Migrations
 
         public override void Down()
         {
-            // Down only partly reverses Up. It re-adds Title, drops the new index, renames
-            // MerchantReference back and re-creates the old index, but it does not remove most of
-            // the added order columns.
+            // Down reverses Up. It re-adds Title, drops the new index, renames MerchantReference
+            // back and re-creates the old index, then removes the added address and order columns.
             Alter.Table(Table.Payment)
                 .AddColumn(Payment.Title).AsString(512).Nullable();
 
@@ -66,7 +65,9 @@ namespace TorroRex.Entities.Migrations
             
             Delete.Column(ClientAddress.Latitude).FromTable(Table.ClientAddress);
             Delete.Column(ClientAddress.Longitude).FromTable(Table.ClientAddress);
-            Delete.Column(OtoOrder.BoughtItemName).FromTable(Table.OtoOrder);
+            Delete.ForeignKey("FK_OtoOrder_AddedBy_Client_Id").OnTable(Table.OtoOrder);
+            Delete.Column(OtoOrder.BoughtItemName).Column(OtoOrder.Type).Column(OtoOrder.SelectedPlanId).Column(OtoOrder.StoreId)
+                .Column("AddedBy").Column("AddedDate").FromTable(Table.OtoOrder);
         }
     }
 }
