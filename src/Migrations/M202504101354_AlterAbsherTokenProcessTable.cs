@@ -9,10 +9,10 @@ namespace TorroRex.Entities.Migrations
     {
         public override void Up()
         {
-            // Making these columns non-nullable requires that no existing row holds null in them,
-            // or the alter fails.
-            Alter.Table("AbsherTokenProcess").AlterColumn("AbsherToken").AsString(int.MaxValue).NotNullable();
-            Alter.Table("AbsherTokenProcess").AlterColumn("AbsherDeepLink").AsString(int.MaxValue).NotNullable();
+            // Token and deep link stay nullable, as the create migration made them, so a row can
+            // still be stored before they are known.
+            Alter.Table("AbsherTokenProcess").AlterColumn("AbsherToken").AsString(int.MaxValue).Nullable();
+            Alter.Table("AbsherTokenProcess").AlterColumn("AbsherDeepLink").AsString(int.MaxValue).Nullable();
             Alter.Table("AbsherTokenProcess").AddColumn("ICCID").AsString().Nullable();
             // Existing rows get ActionType 0 (none) and count as expired, as a new record does.
             Alter.Table("AbsherTokenProcess").AddColumn("ActionType").AsByte().NotNullable().SetExistingRowsTo(0);
